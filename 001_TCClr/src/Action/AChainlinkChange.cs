@@ -1,0 +1,201 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using TCClr.Data;
+using TCClr.Manager;
+
+namespace TCClr.Action;
+
+/// <summary>
+/// An undoable chain-link edit. Which fields are used depends on the change type and the ByGroup
+/// and ByText flags.
+/// </summary>
+public class AChainlinkChange : IAction
+{
+	public bool IsSetByGroup;
+
+	public bool IsSetByText;
+
+	public TCBarFace BarFace;
+
+	public int BarIndex;
+
+	public int ChainIndex;
+
+	public int CourseIndex;
+
+	public TCCourseLapping Lapping;
+
+	public Dictionary<int, TCCourseLapping> Lappings;
+
+	public string LappingText;
+
+	public TCCourseSetting Setting;
+
+	public Dictionary<int, TCCourseSetting> Settings;
+
+	public int TextMode;
+
+	public int AutoCalcMode;
+
+	public int prevInt;
+
+	public string prevELString;
+
+	public TCCourseLapping prevLapping;
+
+	public TCCourseSetting prevSetting;
+
+	public Dictionary<int, TCCourseLapping> prevLappings;
+
+	public Dictionary<int, TCCourseSetting> prevSettings;
+
+	private ChainlinkChangeType mType;
+
+	public static AChainlinkChange TCASetLapping(int chainlinkIndex, TCCourseLapping lapping)
+	{
+		// A single-course change leaves Lappings null, and undo restores from prevLapping.
+		AChainlinkChange change = new AChainlinkChange(ChainlinkChangeType.LappingSet);
+		change.IsSetByGroup = false;
+		change.IsSetByText = false;
+		change.ChainIndex = chainlinkIndex;
+		change.Lapping = lapping;
+		return change;
+	}
+
+	public static AChainlinkChange TCASetLappings(int chainlinkIndex, Dictionary<int, TCCourseLapping> lappings)
+	{
+		AChainlinkChange change = new AChainlinkChange(ChainlinkChangeType.LappingSet);
+		// Group changes keep their data in the dictionaries, keyed by course index.
+		change.IsSetByGroup = true;
+		change.IsSetByText = false;
+		change.ChainIndex = chainlinkIndex;
+		change.Lappings = lappings;
+		return change;
+	}
+
+	public static AChainlinkChange TCASetLappingsFromText(int chainlinkIndex, TCBarFace barface, string text, int mode)
+	{
+		AChainlinkChange change = new AChainlinkChange(ChainlinkChangeType.LappingSet);
+		change.IsSetByGroup = false;
+		change.IsSetByText = true;
+		change.ChainIndex = chainlinkIndex;
+		change.LappingText = text;
+		change.TextMode = mode;
+		change.BarFace = barface;
+		return change;
+	}
+
+	public static AChainlinkChange TCASetAutoCalcMode(int chainlinkIndex, int mode)
+	{
+		AChainlinkChange change = new AChainlinkChange(ChainlinkChangeType.AutoCalcModeSet);
+		change.ChainIndex = chainlinkIndex;
+		change.AutoCalcMode = mode;
+		return change;
+	}
+
+	public static AChainlinkChange TCASetSetting(int chainlinkIndex, int courseindex, TCCourseSetting setting)
+	{
+		AChainlinkChange change = new AChainlinkChange(ChainlinkChangeType.SettingSet);
+		change.IsSetByGroup = false;
+		change.ChainIndex = chainlinkIndex;
+		change.CourseIndex = courseindex;
+		change.Setting = setting;
+		return change;
+	}
+
+	public static AChainlinkChange TCASetSettings(int chainlinkIndex, Dictionary<int, TCCourseSetting> settings)
+	{
+		AChainlinkChange change = new AChainlinkChange(ChainlinkChangeType.SettingSet);
+		change.IsSetByGroup = true;
+		change.ChainIndex = chainlinkIndex;
+		change.Settings = settings;
+		return change;
+	}
+
+	public AChainlinkChange(ChainlinkChangeType eventtype)
+	{
+		mType = eventtype;
+	}
+
+	public ChainlinkChangeType Eventtype => mType;
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	public virtual bool CanUndoAction(ProjectManager manager)
+	{
+		if (manager == null)
+		{
+			return false;
+		}
+		// Undo is allowed only while the chain index still resolves, because the chain link may
+		// have been removed since the edit.
+		return manager.Project.Chainlinks.GetChainlink(ChainIndex) != null;
+	}
+
+	public virtual void UndoAction(ProjectManager manager)
+	{
+		// The chain link is neither null-checked nor disposed here, so callers must check
+		// CanUndoAction first.
+		TCChainlink chainlink = manager.Project.Chainlinks.GetChainlink(ChainIndex);
+		switch (mType)
+		{
+		case ChainlinkChangeType.LappingSet:
+			if (IsSetByGroup)
+			{
+				// The prev dictionaries must be filled before undo runs, or this loop throws on
+				// null.
+				foreach (int key in prevLappings.Keys)
+				{
+					TCCourseLapping value = prevLappings[key];
+					chainlink.SetLapping(key, value);
+				}
+			}
+			else if (IsSetByText)
+			{
+				foreach (int key in prevLappings.Keys)
+				{
+					TCCourseLapping value = prevLappings[key];
+					chainlink.SetLapping(key, value);
+				}
+			}
+			else
+			{
+				// Restoring goes through RealY, so prevLapping must have been read from this chain
+				// link.
+				chainlink.SetLapping(prevLapping);
+			}
+			// The text form is restored for every lapping change, whatever way the lappings were
+			// set.
+			chainlink.ELString = prevELString;
+			break;
+		case ChainlinkChangeType.AutoCalcModeSet:
+			chainlink.AutoCalcMode = prevInt;
+			break;
+		case ChainlinkChangeType.SettingSet:
+			if (IsSetByGroup)
+			{
+				foreach (int key in prevSettings.Keys)
+				{
+					TCCourseSetting value = prevSettings[key];
+					chainlink.SetSetting(key, value);
+				}
+			}
+			else
+			{
+				// A single setting is restored at CourseIndex, which SetSetting skips when it is
+				// out of range.
+				chainlink.SetSetting(CourseIndex, prevSetting);
+			}
+			break;
+		}
+	}
+
+	private TCChainlink GetTargetChainlink(TCProject project)
+	{
+		TCChainlink chainlink = project.Chainlinks.GetChainlink(ChainIndex);
+		if (chainlink == null)
+		{
+			return null;
+		}
+		return chainlink;
+	}
+}

@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+using TexTricotControls.TC_R;
+
+namespace TexTricot.Forms
+{
+    /// <summary>
+    /// Carries no arguments; handlers must re-read the render list themselves.
+    /// </summary>
+    public delegate void RenderListChangedEvent();
+}
