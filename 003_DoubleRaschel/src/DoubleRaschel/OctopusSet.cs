@@ -138,7 +138,7 @@ namespace DoubleRaschel
         /// A linear scan that returns the first match. Duplicate keys, such as a front and back
         /// pile sharing a z, hide each other.
         /// </summary>
-        public Octopus GetOctopus(int x, int y, int z)
+        public Octopus GetOctopus(int x, int y, int z = 0)
         {
             for (int i = 0; i < octopusList.Count; i++)
             {
