@@ -120,6 +120,114 @@ public class AChainlinkChange : IAction
 	public ChainlinkChangeType Eventtype => mType;
 
 	[return: MarshalAs(UnmanagedType.U1)]
+	public virtual bool CanDoAction(ProjectManager manager)
+	{
+		if (manager == null || manager.Project == null)
+		{
+			return false;
+		}
+		using (TCChainlink chainlink = GetTargetChainlink(manager.Project))
+		{
+			if (chainlink == null)
+			{
+				return false;
+			}
+		}
+		// A text that is not in the lapping notation is rejected, so nothing is changed or
+		// recorded.
+		return !IsSetByText || mType != ChainlinkChangeType.LappingSet || ParseLappingText(LappingText) != null;
+	}
+
+	public virtual void DoAction(ProjectManager manager)
+	{
+		// Each change first keeps what it replaces in the prev fields that UndoAction reads.
+		using TCChainlink chainlink = GetTargetChainlink(manager.Project);
+		switch (mType)
+		{
+		case ChainlinkChangeType.LappingSet:
+			prevELString = chainlink.ELString;
+			if (IsSetByGroup)
+			{
+				prevLappings = new Dictionary<int, TCCourseLapping>();
+				foreach (int key in Lappings.Keys)
+				{
+					prevLappings[key] = chainlink.GetLapping(key);
+					chainlink.SetLapping(key, Lappings[key]);
+				}
+			}
+			else if (IsSetByText)
+			{
+				prevLappings = new Dictionary<int, TCCourseLapping>();
+				List<TCCourseLapping> lappings = ParseLappingText(LappingText);
+				for (int y = 0; y < lappings.Count && y < chainlink.CourseCount; y++)
+				{
+					prevLappings[y] = chainlink.GetLapping(y);
+					chainlink.SetLapping(y, lappings[y]);
+				}
+			}
+			else
+			{
+				prevLapping = chainlink.GetLapping(Lapping.RealY);
+				chainlink.SetLapping(Lapping);
+			}
+			// The text describes the chain only while the lappings were set from it.
+			chainlink.ELString = IsSetByText ? LappingText : string.Empty;
+			break;
+		case ChainlinkChangeType.AutoCalcModeSet:
+			prevInt = chainlink.AutoCalcMode;
+			chainlink.AutoCalcMode = AutoCalcMode;
+			break;
+		case ChainlinkChangeType.SettingSet:
+			if (IsSetByGroup)
+			{
+				prevSettings = new Dictionary<int, TCCourseSetting>();
+				foreach (int key in Settings.Keys)
+				{
+					prevSettings[key] = chainlink.GetSetting(key);
+					chainlink.SetSetting(key, Settings[key]);
+				}
+			}
+			else
+			{
+				prevSetting = chainlink.GetSetting(CourseIndex);
+				chainlink.SetSetting(CourseIndex, Setting);
+			}
+			break;
+		}
+	}
+
+	/// <summary>
+	/// Reads the lapping notation "x1-x2/x1-x2//": one lap per course from course 0, laps split by
+	/// '/', the empty entries of "//" skipped. Returns null when an entry is not two numbers.
+	/// </summary>
+	private static List<TCCourseLapping> ParseLappingText(string text)
+	{
+		if (text == null)
+		{
+			return null;
+		}
+		List<TCCourseLapping> lappings = new List<TCCourseLapping>();
+		foreach (string entry in text.Split('/'))
+		{
+			string lap = entry.Trim();
+			if (lap.Length == 0)
+			{
+				continue;
+			}
+			string[] x = lap.Split('-');
+			TCCourseLapping lapping = default(TCCourseLapping);
+			if (x.Length != 2 || !int.TryParse(x[0].Trim(), out lapping.X1) || !int.TryParse(x[1].Trim(), out lapping.X2))
+			{
+				return null;
+			}
+			lapping.Y = lappings.Count;
+			lapping.RealY = lappings.Count;
+			lappings.Add(lapping);
+		}
+		return lappings;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
 	public virtual bool CanUndoAction(ProjectManager manager)
 	{
 		if (manager == null)

@@ -47,6 +47,10 @@ public partial class TCChainlink : IDisposable
 		{
 			return Module1.we((std.bz*)mChainPtr.op_MemberSelection());
 		}
+		set
+		{
+			Module1.AssignString((std.bz*)mChainPtr.op_MemberSelection(), value);
+		}
 	}
 
 	public unsafe TCCourseLapping GetLapping(int index)

@@ -15,6 +15,23 @@ public class TCYarn : IDisposable
 
 	private readonly NativeYarnHandle mYarnPtr;
 
+	/// <summary>
+	/// Holds the project's default yarn.
+	/// </summary>
+	public unsafe TCYarn(TCProject project)
+	{
+		mProject = project;
+		mYarnPtr = new NativeYarnHandle();
+		mYarnPtr.Reset(Module1.GetDefaultYarnHolder(Module1.aea(project.GetProjectPtr())));
+	}
+
+	public unsafe TCYarn(TCProject project, int index)
+	{
+		mProject = project;
+		mYarnPtr = new NativeYarnHandle();
+		mYarnPtr.Reset(Module1.GetYarnHolder(Module1.aea(project.GetProjectPtr()), index));
+	}
+
 	public unsafe string Name => Module1.we((std.bz*)mYarnPtr.op_MemberSelection());
 
 	/// <summary>

@@ -115,7 +115,7 @@ internal static unsafe class Module1
 	{
 		std.SharedBlock* block = p->block;
 		p->block = null;
-		if (block != null && (--block->refs >= 0))
+		if (block != null && --block->refs == 0)
 		{
 			Chainlink* c = (Chainlink*)block->record;
 			AssignString(&c->elString, null);
@@ -151,7 +151,7 @@ internal static unsafe class Module1
 	{
 		std.SharedBlock* block = p->block;
 		p->block = null;
-		if (block != null && (--block->refs >= 0))
+		if (block != null && --block->refs == 0)
 		{
 			Yarn* y = (Yarn*)block->record;
 			AssignString(&y->name, null);

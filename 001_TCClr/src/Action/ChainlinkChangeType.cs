@@ -1,0 +1,9 @@
+namespace TCClr.Action;
+
+public enum ChainlinkChangeType
+{
+	LappingSet,
+	AutoCalcModeSet,
+	SettingSet,
+	TCA_CHAIN_LAPPING = LappingSet
+}
