@@ -353,7 +353,7 @@ namespace TexTricot.Forms
             // The bar and its capacity are looked up fresh from the project on each edit, not
             // cached when the form was built.
             TCProject project = ProjectManager.Inst.Project;
-            TCProjectContext context = ProjectManager.Inst.Context;
+            TCContext context = ProjectManager.Inst.Context;
             TCGuideBars guideBars = project.GuideBars;
 
             int totalBarCounter = project.GuideBars.TotalBarCount;

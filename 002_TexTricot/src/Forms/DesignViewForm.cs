@@ -49,7 +49,7 @@ namespace TexTricot.Forms
 
         private void renderPanel_Paint(object sender, PaintEventArgs e)
         {
-            this.renderPanel.RedrawAllFace(e.Graphics, TCBarFace.Barface);
+            this.renderPanel.RedrawAllFace(e.Graphics, mBarface);
         }
 
         private float Clip(float value, float min, float max)

@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using SDX11 = TexTricotControls.SDX11;
-
-using TCClr.Collections;
-using TCClr.GRD;
-using TC_3D;
 using Action = TCClr.Action;
 
 namespace TexTricot.Forms

@@ -269,7 +269,7 @@ namespace TexTricot.Forms
 
                 // Double raschel is also created as a TCPT_Jacquard project; it differs from the
                 // jacquard branch only in leaving the front box enabled and in not toggling
-                // JacquardDesginSimple.
+                // JacquardDesign.
                 TCClr.Manager.ProjectManager.Inst.CreateNewProject(TCClr.Data.TCProjectType.TCPT_Jacquard);
 
                 for (int i = 0; i < FrontBar; ++i)
@@ -363,7 +363,7 @@ namespace TexTricot.Forms
                 TexTricot.Manager.FormManager.Inst.CloseForm<InitiativeForm>(null);
                 // Only jacquard opens the simple jacquard design window, after this dialog is
                 // closed.
-                TexTricot.Manager.FormManager.Inst.ToggleForm<Forms.JacquardDesginSimple>(null);
+                TexTricot.Manager.FormManager.Inst.ToggleForm<Forms.JacquardDesign>(null);
             }
             else
             {

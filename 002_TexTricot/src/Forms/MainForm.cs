@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using TCClr.Action;
 using TCClr.Data;
 using TCClr.Manager;
-using TexTricot.HelperClass;
 using TexTricot.Manager;
 using Screen = System.Windows.Forms.Screen;
 
@@ -699,7 +698,7 @@ namespace TexTricot.Forms {
 
 
         private void Button_Jacquard_Click(object sender, EventArgs e) {
-            FormManager.Inst.ToggleForm<JacquardDesginSimple>();
+            FormManager.Inst.ToggleForm<JacquardDesign>();
         }
         private void treatmentButton_Click(object sender, EventArgs e) {
             FormManager.Inst.ToggleForm<TreatmentForm>();

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using TexTricotControls.TC_R;
 
 namespace TexTricot.Forms
 {

@@ -56,6 +56,15 @@ namespace TexTricot.Manager
 
                 return true;
             }
+
+            /// <summary>
+            /// Agrees with Equals: entries of one type share a hash whatever their args, so a
+            /// window opened with one args object is found again with an equal one.
+            /// </summary>
+            public override int GetHashCode()
+            {
+                return type.ToString().GetHashCode();
+            }
         }
 
         /// <summary>
@@ -120,9 +129,10 @@ namespace TexTricot.Manager
         public void SetMainDockPanel(DockPanel panel, KeyEventHandler handler)
         {
             mMainDockPanel = panel;
+            mMainDockPanel.Theme = new MainDockTheme(mMainDockPanel);
             var factory = new TexTricotControls.Forms.MainWindowFactory();
             factory.OnKeyDown += handler;
-            mMainDockPanel.Extender.FloatWindowFactory = factory;
+            mMainDockPanel.Theme.Extender.FloatWindowFactory = factory;
         }
 
         /// <summary>
@@ -333,9 +343,9 @@ namespace TexTricot.Manager
         private Form CreateWindowForm(FormEntry entry)
         {
             Form windowForm = null;
-            if (entry.type == typeof(PrintForm))
+            if (entry.type == typeof(PreviewForm))
             {
-                windowForm = new PrintForm();
+                windowForm = new PreviewForm(1);
             }
             else if (entry.type == typeof(CaptureForm))
             {
@@ -372,10 +382,6 @@ namespace TexTricot.Manager
             else if (entry.type == typeof(TreatmentForm))
             {
                 windowForm = new TreatmentForm();
-            }
-            else if (entry.type == typeof(JacquardDesginSimple))
-            {
-                windowForm = new JacquardDesginSimple();
             }
 
             // Centers the new window over the main form; SetMainForm must have been called first.

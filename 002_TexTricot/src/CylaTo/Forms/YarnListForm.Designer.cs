@@ -1,4 +1,4 @@
-namespace CylaTo.Forms
+namespace TexTricot.Forms
 {
     partial class YarnListForm
     {

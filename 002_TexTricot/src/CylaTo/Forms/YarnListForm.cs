@@ -6,13 +6,11 @@ using System.Windows.Forms;
 using TCClr.Manager;
 using TCClr.Action;
 using TCClr.Data;
-using TCClr.Render;
-using TCClr.Simulate;
 
-using CylaTo.Manager;
-using CylaToControls.Forms;
+using TexTricot.Manager;
+using TexTricotControls.Forms;
 
-namespace CylaTo.Forms
+namespace TexTricot.Forms
 {
     public partial class YarnListForm : MainDockContent
     {

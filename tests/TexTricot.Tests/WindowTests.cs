@@ -1,0 +1,121 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using TCClr.Data;
+using TCClr.Manager;
+using TexTricot.Forms;
+using TexTricot.Manager;
+using Xunit;
+
+namespace TexTricot.Tests
+{
+    /// <summary>
+    /// The main window as the program starts it, shared by the window tests (needs a display).
+    /// </summary>
+    public class MainWindowFixture : IDisposable
+    {
+        public readonly MainForm Form;
+
+        public MainWindowFixture()
+        {
+            ProjectManager.Inst.CreateNewProject(TCProjectType.Chainlink);
+            Form = new MainForm();
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Closes the design windows a new project opens (they hold the project they show).
+        /// </summary>
+        public static void CloseDesignWindows()
+        {
+            foreach (TCBarFace face in new[] { TCBarFace.Front, TCBarFace.Back })
+            {
+                FormManager.Inst.CloseForm<ChainlinkDesignForm>(new FormManager.FormSelectionArgs { entry = new TCBarEntry(face, 0) });
+            }
+        }
+
+        public void Dispose()
+        {
+            CloseDesignWindows();
+            Form.Close();
+            Form.Dispose();
+        }
+    }
+
+    public class WindowTests : IClassFixture<MainWindowFixture>
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        private readonly MainForm mMain;
+
+        public WindowTests(MainWindowFixture fixture)
+        {
+            mMain = fixture.Form;
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Private).GetValue(form);
+        }
+
+        private static object Call(object form, string method, params object[] args)
+        {
+            return form.GetType().GetMethod(method, Private).Invoke(form, args);
+        }
+
+        /// <summary>
+        /// Types the text into a box of the main window and presses Return.
+        /// </summary>
+        private void Enter(string box, string text)
+        {
+            TextBox textBox = Field<TextBox>(mMain, box);
+            textBox.Text = text;
+            Call(mMain, box + "_KeyDown", textBox, new KeyEventArgs(Keys.Return));
+        }
+
+        [Fact]
+        public void The_settings_boxes_change_the_project()
+        {
+            Enter("courseTextBox", "6");
+            Enter("wpiTextBox", "30");
+            Enter("cpcTextBox", "22.5");
+            Enter("widthTextBox", "50");
+            Enter("frontbarTextBox", "3");
+            Enter("pilebarTextBox", "1");
+            Enter("backbarTextBox", "2");
+
+            TCProject project = ProjectManager.Inst.Project;
+            Assert.Equal(new object[] { 6, 30, 22.5f, 50f }, new object[] { project.Environment.Course, project.Environment.WPI, project.Environment.CPC, project.Environment.Width });
+            Assert.Equal(new[] { 3, 2, 2 }, new[] { project.GuideBars.FrontBarCount, project.GuideBars.PileBarCount, project.GuideBars.BackBarCount });
+            Assert.Equal("6", Field<TextBox>(mMain, "totalbarTextBox").Text);
+        }
+
+        [Theory]
+        [InlineData("Button_Tricot", "2", "", "", TCProjectType.Chainlink, 2, 0, 0)]
+        [InlineData("Button_DBRaschel", "1", "2", "1", TCProjectType.Doubleraschel, 1, 4, 1)]
+        [InlineData("Button_Jacquard", "", "1", "2", TCProjectType.Doubleraschel, 0, 2, 2)]
+        public void The_new_project_dialog_creates_the_bars_of_its_type(string typeButton, string front, string pile, string back,
+            TCProjectType type, int frontBars, int pileBars, int backBars)
+        {
+            // As the dialog does for an open project that is not saved: its design windows close
+            // and the project goes.
+            MainWindowFixture.CloseDesignWindows();
+            ProjectManager.Inst.DestroyProject();
+            InitiativeForm dialog = new InitiativeForm();
+
+            Assert.False((bool)Call(dialog, "isValidateCreateButtonClick"));
+            Call(dialog, "Button_Click", Field<Button>(dialog, typeButton), EventArgs.Empty);
+            Assert.False((bool)Call(dialog, "isValidateCreateButtonClick"));
+            Field<TextBox>(dialog, "textBox_Front").Text = front;
+            Field<TextBox>(dialog, "textBox_Pile").Text = pile;
+            Field<TextBox>(dialog, "textBox_Back").Text = back;
+            Assert.True((bool)Call(dialog, "isValidateCreateButtonClick"));
+            Call(dialog, "Create_Button_Click", dialog, EventArgs.Empty);
+
+            TCProject project = ProjectManager.Inst.Project;
+            Assert.Equal(type, project.Environment.ProjectType);
+            Assert.Equal(new[] { frontBars, pileBars, backBars }, new[] { project.GuideBars.FrontBarCount, project.GuideBars.PileBarCount, project.GuideBars.BackBarCount });
+            dialog.Dispose();
+        }
+    }
+}
