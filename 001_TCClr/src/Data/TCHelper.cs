@@ -59,7 +59,9 @@ public static class TCHelper
 		string name = "GB" + globalIndex + " " + GetNameOfBarFace(project, face);
 		if (bar != null)
 		{
-			name += " (" + bar.BType + ")";
+			// The type's spellings share one value, so its readable name is written out rather than
+			// left to ToString, which may pick any of them.
+			name += bar.BType == TCBarType.Single ? " (Single)" : " (" + bar.BType + ")";
 		}
 		return name;
 	}

@@ -31,6 +31,7 @@ namespace TexTricot.Forms {
             this.yarnListToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.yarnMakerToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.treatmentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.courseSettingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.captureImageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.productMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
             this.propertyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -191,6 +192,7 @@ namespace TexTricot.Forms {
             this.guideBarToolStripMenuItem1,
             this.yarnListToolStripMenuItem1,
             this.yarnMakerToolStripMenuItem1,
+            this.courseSettingToolStripMenuItem,
             this.treatmentToolStripMenuItem,
             this.captureImageToolStripMenuItem});
             this.windowToolStripMenuItem.Name = "windowToolStripMenuItem";
@@ -229,6 +231,13 @@ namespace TexTricot.Forms {
             this.yarnMakerToolStripMenuItem1.Name = "yarnMakerToolStripMenuItem1";
             this.yarnMakerToolStripMenuItem1.Size = new System.Drawing.Size(153, 22);
             this.yarnMakerToolStripMenuItem1.Text = "Yarn Maker";
+            // 
+            // courseSettingToolStripMenuItem
+            // 
+            this.courseSettingToolStripMenuItem.Name = "courseSettingToolStripMenuItem";
+            this.courseSettingToolStripMenuItem.Size = new System.Drawing.Size(153, 22);
+            this.courseSettingToolStripMenuItem.Text = "Course Setting";
+            this.courseSettingToolStripMenuItem.Click += new System.EventHandler(this.courseSettingToolStripMenuItem_Click);
             // 
             // treatmentToolStripMenuItem
             // 
@@ -865,6 +874,7 @@ namespace TexTricot.Forms {
         private System.Windows.Forms.ToolStripMenuItem yarnListToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem yarnMakerToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem treatmentToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem courseSettingToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem captureImageToolStripMenuItem;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Button fileManagerButton;

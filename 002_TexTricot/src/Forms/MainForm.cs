@@ -152,6 +152,7 @@ namespace TexTricot.Forms {
         }
 
         private void treatmentToolStripMenuItem_Click(object sender, EventArgs e) {
+            FormManager.Inst.ToggleForm<TreatmentForm>();
         }
 
         private void captureImageToolStripMenuItem_Click(object sender, EventArgs e) {
