@@ -6,7 +6,8 @@ namespace TexTricotControls.Forms
     /// <summary>
     /// Draws a ruler the way ChainlinkDesignPanel lays out its grid: values grow from the right
     /// (horizontal) or from the bottom (vertical). Every whole value gets a tick, and labels are
-    /// spaced 1, 2, 5, 10, 20, ... apart so that they do not overlap.
+    /// spaced 1, 2, 5, 10, 20, ... apart so that they do not overlap. A horizontal label is centred
+    /// under its tick; a vertical one sits just above its tick, inside the course it starts.
     /// </summary>
     internal static class RulerPainter
     {
@@ -36,7 +37,7 @@ namespace TexTricotControls.Forms
                     {
                         g.DrawLine(pen, 0f, pos, tick, pos);
                         if (label)
-                            g.DrawString(v.ToString(), font, brush, tick + 1f, pos - text.Height / 2f);
+                            g.DrawString(v.ToString(), font, brush, tick + 1f, pos - text.Height);
                     }
                     else
                     {
