@@ -279,13 +279,18 @@ namespace TexTricot.Forms
 
             // Adding and deleting are switched off while RowCount and the cells are rewritten and
             // switched back on afterwards, so that the rebuild does not leave the new-row
-            // placeholder in the middle of the list.
-            infoGridView.AllowUserToAddRows = false;
-            infoGridView.AllowUserToDeleteRows = false;
+            // placeholder in the middle of the list. When the rows already match the yarns the rows
+            // are kept: Mono's grid fails when the placeholder is replaced inside its own cell events.
+            bool resize = infoGridView.RowCount != Yarns.YarnCount + 1;
+            if (resize)
+            {
+                infoGridView.AllowUserToAddRows = false;
+                infoGridView.AllowUserToDeleteRows = false;
+                // The grid keeps one row per yarn, so row index i is the yarn index passed to every
+                // action. The user-add placeholder row sits after the last yarn.
+                infoGridView.RowCount = Yarns.YarnCount;
+            }
 
-            // The grid keeps one row per yarn, so row index i is the yarn index passed to every
-            // action. The user-add placeholder row sits after the last yarn.
-            infoGridView.RowCount = Yarns.YarnCount;
             for (int i = 0; i < Yarns.YarnCount; ++i)
             {
                 TCYarn oneYarn = Yarns.GetYarn(i);
@@ -316,8 +321,11 @@ namespace TexTricot.Forms
                 iter.Cells["ColUpdateTime"].Value = oneYarn.CommitDate;
             }
 
-            infoGridView.AllowUserToAddRows = true;
-            infoGridView.AllowUserToDeleteRows = true;
+            if (resize)
+            {
+                infoGridView.AllowUserToAddRows = true;
+                infoGridView.AllowUserToDeleteRows = true;
+            }
         }
 
 
