@@ -151,7 +151,6 @@ public class ChainlinkTests
 	{
 		TCClr.Data.TCProject project = NewProject(TCProjectType.Chainlink, 2);
 		Do(AYarnChange.TCAAddYarn());
-		Do(AYarnChange.TCAAddYarn());
 		Do(AYarnChange.TCASetName(1, "B"));
 		Do(AChainlinkChange.TCASetLappings(Bar(TCBarFace.Front, 1).ChainlinkIndex, Enumerable.Range(0, 8).ToDictionary(y => y, y => Lap(7, 3))));
 		using TCChainlink heldChain = Chain(TCBarFace.Front, 1);

@@ -23,7 +23,7 @@ public class ProjectTests
 		TCEnvironment environment = project.Environment;
 		Assert.Equal((shownType, 8, 28, 28f, 42f), (environment.ProjectType.ToString(), environment.Course, environment.WPI, environment.CPC, environment.Width));
 		Assert.Equal((20f, 54f), (project.SimEnvironment.GetCPC(), project.SimEnvironment.GetWidth()));
-		Assert.Equal((0, 0, 0), (project.GuideBars.TotalBarCount, project.Chainlinks.ChainlinkCount, project.Yarns.YarnCount));
+		Assert.Equal((0, 0, 1), (project.GuideBars.TotalBarCount, project.Chainlinks.ChainlinkCount, project.Yarns.YarnCount));
 		Assert.Equal(new TCBarEntry(TCBarFace.Front, 0), PM.Context.SelectedEntry);
 	}
 
@@ -118,8 +118,9 @@ public class ProjectTests
 		TCProject project = NewProject(TCProjectType.Chainlink, 1);
 		AYarnChange add = Do(AYarnChange.TCAAddYarn());
 		Undo(add);
-		Assert.Equal(0, project.Yarns.YarnCount);
-		foreach (string name in new[] { "A", "B", "C" })
+		Assert.Equal(1, project.Yarns.YarnCount);
+		Do(AYarnChange.TCASetName(0, "A"));
+		foreach (string name in new[] { "B", "C" })
 		{
 			Do(AYarnChange.TCAAddYarn());
 			Do(AYarnChange.TCASetName(project.Yarns.YarnCount - 1, name));

@@ -67,12 +67,11 @@ namespace TexTricot.Tests
         }
 
         [Fact]
-        public void SimplePrint_draws_the_default_project_on_a_page()
+        public void SimplePrint_draws_a_new_project_on_a_page()
         {
-            // The project the main window starts with: two front bars and one yarn.
+            // A project as the new-project dialog makes it: bars added, the yarn is the project's own.
             ActionManager.Inst.DoAction(AGuideChange.TCAAddBar(TCBarFace.Front, 0, TCBarType.Single));
             ActionManager.Inst.DoAction(AGuideChange.TCAAddBar(TCBarFace.Front, 1, TCBarType.Single));
-            ProjectManager.Inst.Project.Yarns.AddYarn();
 
             using (Bitmap page = new Bitmap(827, 1169))
             using (Graphics graphics = Graphics.FromImage(page))

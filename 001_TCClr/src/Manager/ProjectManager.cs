@@ -16,7 +16,8 @@ public class ProjectManager
 
 	private ProjectManager()
 	{
-		CreateNewProject(TCProjectType.Chainlink);
+		mProject = new TCProject(TCProjectType.Chainlink);
+		mContext.SelectedEntry = new TCBarEntry(TCBarFace.Front, 0);
 	}
 
 	public static ProjectManager Inst => mInst ?? (mInst = new ProjectManager());
@@ -29,12 +30,14 @@ public class ProjectManager
 	public TCContext Context => mContext;
 
 	/// <summary>
-	/// Replaces the open project (destroying it) with a new one and selects front bar 0.
+	/// Replaces the open project (destroying it) with a new one holding one yarn, as the yarn list
+	/// never lets a project go without, and selects front bar 0.
 	/// </summary>
 	public void CreateNewProject(TCProjectType type)
 	{
 		DestroyProject();
 		mProject = new TCProject(type);
+		mProject.Yarns.AddYarn();
 		mContext.SelectedEntry = new TCBarEntry(TCBarFace.Front, 0);
 	}
 

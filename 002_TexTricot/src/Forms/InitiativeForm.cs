@@ -197,6 +197,8 @@ namespace TexTricot.Forms
                     TCClr.Data.TCContext context = TCClr.Manager.ProjectManager.Inst.Context;
                     TexTricot.Manager.FormManager.FormSelectionArgs args = new TexTricot.Manager.FormManager.FormSelectionArgs();
                     args.entry = context.SelectedEntry;
+                    // The tree opens the design window of a face at index 0, whichever bar is selected.
+                    args.entry.Index = 0;
 
                     // The design window is closed while the project still exists, and
                     // DestroyProject comes after.

@@ -256,7 +256,10 @@ namespace TexTricot.Manager
                 XmlElement node = (XmlElement)yarns[i];
                 XmlElement label = node["label"];
                 XmlElement rgb = node["yarncolor"]["RGB"];
-                Do(AYarnChange.TCAAddYarn());
+                if (i >= project.Yarns.YarnCount)
+                {
+                    Do(AYarnChange.TCAAddYarn());
+                }
                 Do(AYarnChange.TCASetName(i, label.GetAttribute("name")));
                 Do(AYarnChange.TCASetCode(i, label.GetAttribute("code")));
                 Do(AYarnChange.TCASetMaker(i, label.GetAttribute("maker")));
