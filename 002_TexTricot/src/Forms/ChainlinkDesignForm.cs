@@ -746,6 +746,9 @@ public class ChainlinkDesignForm : MainDockContent
 		float inputX = (float)(this.horizontalScrollBar.Maximum - e.NewValue) / ChainlinkDesignForm.mScrollBarFactor;
 		float inputY = (float)(this.verticalScrollBar.Maximum - this.verticalScrollBar.Value) / ChainlinkDesignForm.mScrollBarFactor;
 		this.renderPanel.SetViewFocusByMin(new PointF(inputX, inputY));
+		// The bar keeps the value scrollBar_Update gave it from the view, which stays in range
+		// when the view cannot move that far.
+		e.NewValue = this.horizontalScrollBar.Value;
 	}
 
 	private void verticalScrollBar_Scroll(object sender, ScrollEventArgs e)
@@ -754,6 +757,7 @@ public class ChainlinkDesignForm : MainDockContent
 		float inputX = (float)(this.horizontalScrollBar.Maximum - this.horizontalScrollBar.Value) / ChainlinkDesignForm.mScrollBarFactor;
 		float inputY = (float)(this.verticalScrollBar.Maximum - e.NewValue) / ChainlinkDesignForm.mScrollBarFactor;
 		this.renderPanel.SetViewFocusByMin(new PointF(inputX, inputY));
+		e.NewValue = this.verticalScrollBar.Value;
 	}
 
 	private void textInputButton_Click(object sender, System.EventArgs e)

@@ -87,6 +87,9 @@ namespace TexTricot.Forms
             float x = (this.hScrollBar1.Maximum - e.NewValue) / this.mScrollBarFactor;
             float y = (this.vScrollBar1.Maximum - this.vScrollBar1.Value) / this.mScrollBarFactor;
             this.renderPanel.SetViewFocusByMin(new PointF(x, y));
+            // The bar keeps the value scrollBar_Update gave it from the view, which stays in range
+            // when the view cannot move that far.
+            e.NewValue = this.hScrollBar1.Value;
         }
 
         private void vScrollBar1_Scroll(object sender, ScrollEventArgs e)
@@ -94,6 +97,7 @@ namespace TexTricot.Forms
             float x = (this.hScrollBar1.Maximum - this.hScrollBar1.Value) / this.mScrollBarFactor;
             float y = (this.vScrollBar1.Maximum - e.NewValue) / this.mScrollBarFactor;
             this.renderPanel.SetViewFocusByMin(new PointF(x, y));
+            e.NewValue = this.vScrollBar1.Value;
         }
 
         private void hRuler1_Paint(object sender, PaintEventArgs e)

@@ -19,6 +19,7 @@ namespace TexTricot.Forms
         public YarnListForm()
         {
             InitializeComponent();
+            infoGridView.KeyDown += infoGridView_KeyDown;
 
             InitializeListener();
             // Fills the grid from the current project right away, because the listener only fires
@@ -52,10 +53,20 @@ namespace TexTricot.Forms
         {
             TCProject project = ProjectManager.Inst.Project;
 
+            // Mono raises this as soon as the new row is entered, while that row is still the
+            // grid's new-row placeholder (shown empty). CancelEdit ends that state so the rebuild
+            // turns the row into the new yarn's row, and the current cell is then put back on it.
+            int row = e.Row.Index, col = infoGridView.CurrentCellAddress.X;
+            bool placeholder = row == infoGridView.NewRowIndex;
+            if (placeholder)
+                infoGridView.CancelEdit();
+
             // The row the grid has just added is not filled in here. The AYarnChange listener
             // rebuilds the whole grid from the project once the action runs.
             AYarnChange act = AYarnChange.TCAAddYarn();
             ActionManager.Inst.DoAction(act);
+            if (placeholder)
+                infoGridView.CurrentCell = infoGridView[col, row];
         }
 
         private void infoGridView_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
@@ -69,6 +80,19 @@ namespace TexTricot.Forms
 
             AYarnChange act = AYarnChange.TCARemoveYarn(e.Row.Index, true);
             ActionManager.Inst.DoAction(act);
+        }
+
+        private void infoGridView_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Mono's grid removes a selected row on Delete without raising UserDeletingRow. The key
+            // is taken here instead: the selection is cleared, so the grid itself removes nothing,
+            // and the row goes through UserDeletingRow, whose action rebuilds the grid.
+            if (e.KeyCode != Keys.Delete || infoGridView.SelectedRows.Count == 0 || infoGridView.SelectedRows[0].IsNewRow)
+                return;
+            DataGridViewRowCancelEventArgs args = new DataGridViewRowCancelEventArgs(infoGridView.SelectedRows[0]);
+            infoGridView.ClearSelection();
+            e.Handled = true;
+            infoGridView_UserDeletingRow(infoGridView, args);
         }
 
         private void infoGridView_UserDeletedRow(object sender, DataGridViewRowEventArgs e)
