@@ -11,5 +11,18 @@ namespace TexTricotControls.Forms
     {
         [DefaultValue(DockState.Document)]
         public DockState DefaultMainDockState { get; set; } = DockState.Document;
+
+        /// <summary>
+        /// DockPanelSuite first puts the content into a new pane of the default control size (200x100)
+        /// and only then sizes the pane. Mono lays the anchored children out at that small size, clamps
+        /// their heights and keeps the clamped bottom distances, so at the real size they reach past the
+        /// bottom. The form's layout waits until the content has its real size.
+        /// </summary>
+        public new void Show(DockPanel dockPanel, DockState dockState)
+        {
+            SuspendLayout();
+            base.Show(dockPanel, dockState);
+            ResumeLayout();
+        }
     }
 }
