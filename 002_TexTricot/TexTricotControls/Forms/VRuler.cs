@@ -1,40 +1,13 @@
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace TexTricotControls.Forms
 {
     /// <summary>
-    /// Numbered ticks between RangeMin and RangeMax, laid out right of the design panel: RangeMin sits
-    /// at the bottom.
-    /// The owner sets the range from its Paint handler, so it is read after the handlers ran.
+    /// Numbered ticks between RangeMin and RangeMax, laid out right of the design panel: RangeMin sits at the bottom.
     /// </summary>
-    public class VRuler : UserControl
+    public class VRuler : Ruler
     {
         public VRuler()
+            : base(true)
         {
-            DoubleBuffered = true;
-            ResizeRedraw = true;
-        }
-
-        public float RangeMin { get; set; }
-
-        public float RangeMax { get; set; } = 10f;
-
-        public float FontSize { get; set; } = 8f;
-
-        public void SetRange(float min, float max)
-        {
-            RangeMin = min;
-            RangeMax = max;
-        }
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            using (Font font = new Font(Font.FontFamily, FontSize))
-            {
-                RulerPainter.Paint(e.Graphics, ClientSize, RangeMin, RangeMax, font, ForeColor, true);
-            }
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Windows.Forms;
 
 namespace TexTricotControls.Forms
 {
@@ -8,10 +9,41 @@ namespace TexTricotControls.Forms
     /// (horizontal) or from the bottom (vertical). Every whole value gets a tick, and labels are
     /// spaced 1, 2, 5, 10, 20, ... apart so that they do not overlap. A horizontal label is centred
     /// under its tick; a vertical one sits just above its tick, inside the course it starts.
+    /// The owner sets the range from its Paint handler, so it is read after the handlers ran.
     /// </summary>
-    internal static class RulerPainter
+    public abstract class Ruler : UserControl
     {
-        public static void Paint(Graphics g, Size size, float min, float max, Font font, Color color, bool vertical)
+        private readonly bool mVertical;
+
+        protected Ruler(bool vertical)
+        {
+            mVertical = vertical;
+            DoubleBuffered = true;
+            ResizeRedraw = true;
+        }
+
+        public float RangeMin { get; set; }
+
+        public float RangeMax { get; set; } = 10f;
+
+        public float FontSize { get; set; } = 8f;
+
+        public void SetRange(float min, float max)
+        {
+            RangeMin = min;
+            RangeMax = max;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            using (Font font = new Font(Font.FontFamily, FontSize))
+            {
+                DrawRuler(e.Graphics, ClientSize, RangeMin, RangeMax, font, ForeColor, mVertical);
+            }
+        }
+
+        private static void DrawRuler(Graphics g, Size size, float min, float max, Font font, Color color, bool vertical)
         {
             float length = vertical ? size.Height : size.Width;
             if (max <= min || length <= 0)
