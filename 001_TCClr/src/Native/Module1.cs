@@ -229,15 +229,10 @@ internal static unsafe class Module1
 	{
 		Chainlink* c = (Chainlink*)@new((uint)sizeof(Chainlink));
 		ResizeCourses(c, list->courseCount);
-		std.dv* items = (std.dv*)@new((uint)((list->count + 1) * sizeof(std.dv)));
-		for (int i = 0, j = 0; i <= list->count; i++)
-		{
-			items[i].block = i == index ? NewBlock(c) : list->items[j++].block;
-		}
-		delete(list->items, 0u);
-		list->items = items;
-		list->count++;
-		ClearInverted(list);
+		std.dv holder = default(std.dv);
+		holder.block = NewBlock(c);
+		InsertChainlinkHolder(list, index, &holder);
+		aek(&holder);
 		return index;
 	}
 
@@ -346,14 +341,10 @@ internal static unsafe class Module1
 
 	public static int ahd(YarnList* list, int index)
 	{
-		std.bw* items = (std.bw*)@new((uint)((list->count + 1) * sizeof(std.bw)));
-		for (int i = 0, j = 0; i <= list->count; i++)
-		{
-			items[i].block = i == index ? NewBlock(NewYarn()) : list->items[j++].block;
-		}
-		delete(list->items, 0u);
-		list->items = items;
-		list->count++;
+		std.bw holder = default(std.bw);
+		holder.block = NewBlock(NewYarn());
+		InsertYarnHolder(list, index, &holder);
+		aen(&holder);
 		return index;
 	}
 
