@@ -75,19 +75,6 @@ namespace TexTricot.Forms
             ActionManager.Inst.RemoveEventListener<AGuideChange>(mGuideListener);
         }
 
-        /// <summary>
-        /// The selected tricot bar, or null when nothing or no tricot bar is selected.
-        /// </summary>
-        private TCTricotBar GetSelectedBar()
-        {
-            TCProject project = ProjectManager.Inst.Project;
-            if (project == null)
-            {
-                return null;
-            }
-            TCBarEntry entry = ProjectManager.Inst.Context.SelectedEntry;
-            return project.GuideBars.GetBarAs<TCTricotBar>(entry.Face, entry.Index);
-        }
 
         private void courseGridView_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
         {
@@ -105,7 +92,7 @@ namespace TexTricot.Forms
         /// </summary>
         private void courseGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            TCTricotBar bar = GetSelectedBar();
+            TCTricotBar bar = ProjectManager.Inst.Context.GetSelectedBar(ProjectManager.Inst.Project) as TCTricotBar;
             if (bar == null || e.RowIndex < 0 || e.ColumnIndex < ColumnMMRack)
             {
                 return;
@@ -165,7 +152,7 @@ namespace TexTricot.Forms
         public void UpdateComponentAll()
         {
             TCProject project = ProjectManager.Inst.Project;
-            TCTricotBar bar = GetSelectedBar();
+            TCTricotBar bar = ProjectManager.Inst.Context.GetSelectedBar(ProjectManager.Inst.Project) as TCTricotBar;
             if (bar == null)
             {
                 Text = "Course Setting";

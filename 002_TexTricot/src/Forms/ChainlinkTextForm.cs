@@ -67,17 +67,6 @@ namespace TexTricot.Forms
             ActionManager.Inst.RemoveEventListener<AGuideChange>(mGuideListener);
         }
 
-        private TCTricotBar GetSelectedBar()
-        {
-            TCProject project = ProjectManager.Inst.Project;
-            if (project == null)
-            {
-                return null;
-            }
-            TCBarEntry entry = ProjectManager.Inst.Context.SelectedEntry;
-            return project.GuideBars.GetBarAs<TCTricotBar>(entry.Face, entry.Index);
-        }
-
         /// <summary>
         /// Any key marks the text red as an uncommitted edit; Return applies it like the Apply
         /// button.
@@ -103,7 +92,7 @@ namespace TexTricot.Forms
         /// </summary>
         private void ApplyText()
         {
-            TCTricotBar bar = GetSelectedBar();
+            TCTricotBar bar = ProjectManager.Inst.Context.GetSelectedBar(ProjectManager.Inst.Project) as TCTricotBar;
             if (bar == null)
             {
                 return;
@@ -121,7 +110,7 @@ namespace TexTricot.Forms
         public void UpdateComponentAll()
         {
             TCProject project = ProjectManager.Inst.Project;
-            TCTricotBar bar = GetSelectedBar();
+            TCTricotBar bar = ProjectManager.Inst.Context.GetSelectedBar(ProjectManager.Inst.Project) as TCTricotBar;
             lappingTextBox.ForeColor = Color.Black;
             if (bar == null)
             {
