@@ -174,7 +174,7 @@ namespace TexTricot.Forms
                     // of 8 adds 128 and the eighth adds 1.
                     nByte = 128;
                     int nCurMainIndex1 = mainIndex + (2 * w);
-                    int nCurMainIndex2 = nCurMainIndex1 + (2 * w) + 1;
+                    int nCurMainIndex2 = nCurMainIndex1 + 1;
 
                     for (int i = 0; i < 8; i++)
                     {
@@ -219,10 +219,34 @@ namespace TexTricot.Forms
 
             FileStream fs = File.Open(openFileDialog2.FileName, FileMode.Open);
             fs.Position = 13;
+            // Width and height follow the name, then the rows as Export lays them out.
+            byte[] appendData = new byte[4];
+            fs.Read(appendData, 0, 4);
+            int nWidth = BitConverter.ToUInt16(appendData, 0);
+            int nHeight = BitConverter.ToUInt16(appendData, 2);
+            int nLine_BitSize = (nWidth / 8) * 2 + nHeight * 2;
+            byte[] bMainData = new byte[nLine_BitSize * nHeight];
+            fs.Read(bMainData, 0, bMainData.Length);
             fs.Close();
-            Bitmap bmp = new Bitmap(imageBox1.Image);
+            Bitmap bmp = new Bitmap(nWidth, nHeight);
 
-
+            for (int h = 0; h < nHeight; h++)
+            {
+                for (int x = 0; x < nWidth; x++)
+                {
+                    // Each group of 8 pixels has two bytes, the first pixel in the high bit.
+                    int nCurMainIndex1 = nLine_BitSize * h + (x / 8) * 2;
+                    int nByte = 128 >> (x % 8);
+                    bool bFirst = (bMainData[nCurMainIndex1] & nByte) != 0;
+                    bool bSecond = (bMainData[nCurMainIndex1 + 1] & nByte) != 0;
+                    E_Course eCourse = bFirst ? (bSecond ? E_Course.Course_11 : E_Course.Course_10)
+                                              : (bSecond ? E_Course.Course_01 : E_Course.Course_00);
+                    bmp.SetPixel(x, h, m_arrCourseColor[(int)eCourse]);
+                }
+            }
+            imageBox1.Image = bmp;
+            imageBox2.Image = imageBox1.Image;
+            Scan_ImageColor(bmp);
         }
 
         private void Set_Course(E_Course eCourse, Color inColor)
