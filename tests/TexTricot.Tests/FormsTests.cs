@@ -1,4 +1,7 @@
 using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using TCClr.Action;
@@ -6,6 +9,7 @@ using TCClr.Data;
 using TCClr.Manager;
 using TexTricot.Forms;
 using TexTricot.Manager;
+using TexTricotControls.Forms;
 using Xunit;
 
 namespace TexTricot.Tests
@@ -170,6 +174,21 @@ namespace TexTricot.Tests
         }
 
         [Fact]
+        public void YarnList_shows_the_yarns_of_an_opened_project()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "textricot-yarns.xml");
+            Assert.True(ActionManager.Inst.DoAction(AYarnChange.TCASetName(0, "Polyester 75")));
+            FileManager.Inst.SaveXML(path);
+            Assert.True(ActionManager.Inst.DoAction(AYarnChange.TCASetName(0, "Nylon 40")));
+            Open<YarnListForm>();
+
+            FileManager.Inst.LoadXML(path);
+
+            DataGridView grid = Field<DataGridView>("infoGridView");
+            Assert.Equal("Polyester 75", grid[grid.Columns["ColName"].Index, 0].Value);
+        }
+
+        [Fact]
         public void FabricInfo_name_box_sets_the_fabric_name()
         {
             Open<FabricInfoForm>();
@@ -177,6 +196,31 @@ namespace TexTricot.Tests
             Enter("commonNameTextBox", "Mesh");
 
             Assert.Equal("Mesh", Project.Production.FabricInfo.Name);
+        }
+    
+
+        [Fact]
+        public void Jacquard_export_writes_the_two_bytes_of_each_8_pixels_side_by_side()
+        {
+            JacquardDesign form = Open<JacquardDesign>();
+            Call("JacquardDesign_Load", form, EventArgs.Empty);
+            Color[] course = Field<Color[]>("m_arrCourseColor");   // 00, 01, 10, 11
+            Bitmap image = new Bitmap(20, 2);
+            for (int x = 0; x < 20; x++)
+            {
+                image.SetPixel(x, 0, course[0]);
+                image.SetPixel(x, 1, course[3]);
+            }
+            image.SetPixel(0, 0, course[2]);
+            image.SetPixel(9, 0, course[1]);
+            image.SetPixel(18, 0, course[3]);
+            Field<ImageBox>("imageBox1").Image = image;
+
+            Call("Button_Export_Click", form, EventArgs.Empty);
+
+            // Width, height, then rows of (20 / 8) * 2 + 2 * 2 = 8 bytes.
+            Assert.Equal(new byte[] { 20, 0, 2, 0, 0x80, 0, 0, 0x40, 0x20, 0x20, 0, 0, 0xFF, 0xFF, 0xFF, 0xFF, 0xF0, 0xF0, 0, 0 },
+                File.ReadAllBytes("j_test.jq").Skip(13));
         }
     }
 }

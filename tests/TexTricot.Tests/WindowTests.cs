@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using TCClr.Action;
 using TCClr.Data;
 using TCClr.Manager;
 using TexTricot.Forms;
@@ -115,6 +117,46 @@ namespace TexTricot.Tests
             TCProject project = ProjectManager.Inst.Project;
             Assert.Equal(type, project.Environment.ProjectType);
             Assert.Equal(new[] { frontBars, pileBars, backBars }, new[] { project.GuideBars.FrontBarCount, project.GuideBars.PileBarCount, project.GuideBars.BackBarCount });
+            dialog.Dispose();
+        }
+    
+
+        [Fact]
+        public void A_new_project_closes_the_design_window_of_every_bar()
+        {
+            MainWindowFixture.CloseDesignWindows();
+            ProjectManager.Inst.DestroyProject();
+            NewTricotProject();
+            // GB2 selected in the tree, then the Main Menu design button opens its window.
+            Assert.True(ActionManager.Inst.DoAction(AContextChange.TCASelectBar(TCBarFace.Front, 1)));
+            Call(mMain, "chainlinkDesignButton_Click", mMain, EventArgs.Empty);
+            var second = new FormManager.FormSelectionArgs { entry = new TCBarEntry(TCBarFace.Front, 1) };
+            Assert.True(FormManager.Inst.IsFormOpen<ChainlinkDesignForm>(second));
+
+            // The save prompt is answered No, as the user does.
+            Timer answer = new Timer { Interval = 50 };
+            answer.Tick += delegate
+            {
+                Form prompt = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal);
+                if (prompt != null)
+                {
+                    answer.Stop();
+                    prompt.DialogResult = DialogResult.No;
+                }
+            };
+            answer.Start();
+            NewTricotProject();
+
+            Assert.False(FormManager.Inst.IsFormOpen<ChainlinkDesignForm>(second));
+            Assert.Equal(2, ProjectManager.Inst.Project.GuideBars.FrontBarCount);
+        }
+
+        private static void NewTricotProject()
+        {
+            InitiativeForm dialog = new InitiativeForm();
+            Call(dialog, "Button_Click", Field<Button>(dialog, "Button_Tricot"), EventArgs.Empty);
+            Field<TextBox>(dialog, "textBox_Front").Text = "2";
+            Call(dialog, "Create_Button_Click", dialog, EventArgs.Empty);
             dialog.Dispose();
         }
     }

@@ -213,6 +213,10 @@ public class ChainlinkDesignForm : MainDockContent
 						return;
 					}
 				}
+				else
+				{
+					return;
+				}
 			}
 			if (val.Eventtype == ContextChangeType.TCA_CONTEXT_SELECT)
 			{

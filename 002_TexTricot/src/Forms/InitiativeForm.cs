@@ -191,6 +191,7 @@ namespace TexTricot.Forms
                 {
                     return;
                 }
+                TexTricot.Manager.FormManager.Inst.CloseProjectForms();
 
                 if (Project.Environment.ProjectType == TCClr.Data.TCProjectType.TCPT_Basic)
                 {

@@ -74,15 +74,9 @@ namespace TexTricot.Manager
             fileDialog.Title = "Open";
             if (fileDialog.ShowDialog() == DialogResult.OK && fileDialog.FileName != "")
             {
-                // As for a new project, the design windows of the project being replaced close
-                // first: the selected bar's and those of front and back bar 0.
-                TCBarEntry[] entries = { ProjectManager.Inst.Context.SelectedEntry, new TCBarEntry(TCBarFace.Front, 0), new TCBarEntry(TCBarFace.Back, 0) };
-                foreach (TCBarEntry entry in entries)
-                {
-                    FormManager.FormSelectionArgs args = new FormManager.FormSelectionArgs();
-                    args.entry = entry;
-                    FormManager.Inst.CloseForm<ChainlinkDesignForm>(args);
-                }
+                // As for a new project, the windows that hold the project being replaced close
+                // first.
+                FormManager.Inst.CloseProjectForms();
                 LoadXML(fileDialog.FileName);
             }
         }
@@ -235,7 +229,8 @@ namespace TexTricot.Manager
 
         /// <summary>
         /// Builds a new project in ProjectManager from a file SaveXML or SaveProject wrote. Every
-        /// value goes in through the library's own actions, as an edit would.
+        /// value goes in through the library's own actions, as an edit would, but a chain link's
+        /// default list and text, which no action sets.
         /// </summary>
         public void LoadXML(string path)
         {
@@ -316,8 +311,8 @@ namespace TexTricot.Manager
                     defaults[y] = int.Parse(course.GetAttribute("defmmrack"));
                 }
                 Do(AChainlinkChange.TCASetLappings(target, lappings));
-                Do(AChainlinkChange.TCASetSettings(target, settings));
-                Do(AChainlinkChange.TCASetAutoCalcMode(target, int.Parse(node.GetAttribute("autocalc"))));
+                // The text is kept after the laps that clear it, and before the changes that the
+                // windows hear next.
                 using (TCChainlink chainlink = project.Chainlinks.GetChainlink(target))
                 {
                     foreach (KeyValuePair<int, int> pair in defaults)
@@ -329,6 +324,8 @@ namespace TexTricot.Manager
                         chainlink.ELString = node.GetAttribute("el");
                     }
                 }
+                Do(AChainlinkChange.TCASetSettings(target, settings));
+                Do(AChainlinkChange.TCASetAutoCalcMode(target, int.Parse(node.GetAttribute("autocalc"))));
             }
 
             XmlElement production = (XmlElement)doc.GetElementsByTagName("production")[0];
@@ -338,14 +335,11 @@ namespace TexTricot.Manager
         }
 
         /// <summary>
-        /// Loading builds the project, so its steps are done without entering the undo history.
+        /// Loading's steps go through ActionManager as any edit's do, so the open windows hear them.
         /// </summary>
         private static void Do(IAction action)
         {
-            if (action.CanDoAction(ProjectManager.Inst))
-            {
-                action.DoAction(ProjectManager.Inst);
-            }
+            ActionManager.Inst.DoAction(action);
         }
 
         private static string Value(XmlElement parent, string tag, string attribute)

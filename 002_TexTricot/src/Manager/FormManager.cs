@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Linq;
 using TCClr.Data;
 using TCClr.Manager;
 using WeifenLuo.WinFormsUI.Docking;
@@ -233,6 +234,26 @@ namespace TexTricot.Manager
             //윈도우 종료해도 데이터는 남아있지만 닫는 명령을 한 이상 존재할 필요가 없으니 Dispose 해줘야한다.
             GetFormAs<T>(args).Dispose();
 
+        }
+
+        /// <summary>
+        /// Before the project is replaced, closes every window that holds its objects: the chain
+        /// link design windows of every bar and the all-faces viewers they opened.
+        /// </summary>
+        public void CloseProjectForms()
+        {
+            foreach (FormEntry entry in new List<FormEntry>(mForms.Keys))
+            {
+                if (entry.type == typeof(ChainlinkDesignForm))
+                {
+                    CloseForm<ChainlinkDesignForm>(entry.args);
+                }
+            }
+
+            foreach (DesignViewForm form in new List<Form>(Application.OpenForms.Cast<Form>()).OfType<DesignViewForm>())
+            {
+                form.Close();
+            }
         }
 
         public void ToggleForm<T>(FormSelectionArgs args = null) where T : Form
