@@ -108,7 +108,8 @@ public class ChainlinkDesignForm : MainDockContent
 	{
 		this.mBarFace = entry.Face;
 		// mSelectEntry is a value type, so it can be set before the controls exist.
-		// UpdateComponentInputMenu later replaces it with the context's selection.
+		// UpdateComponentInputMenu later replaces it with the context's selection when that
+		// belongs to this form.
 		this.mSelectEntry.Face = this.mBarFace;
 		this.mSelectEntry.Index = 0;
 		this.InitializeComponent();
@@ -334,7 +335,7 @@ public class ChainlinkDesignForm : MainDockContent
 
 		TCProject project = ProjectManager.Inst.Project;
 		TCGuideBars guideBars = ProjectManager.Inst.Project.GuideBars;
-		int selectedIndex = ProjectManager.Inst.Context.SelectedIndex;
+		int selectedIndex = this.mSelectEntry.Index;
 		int rowIndex = selectedIndex;
 		// Uses the same row mapping for virtual entries as the context listener.
 		if (this.mSelectEntry.Face == TCBarFace.TCA_BAR_FVIRTUAL)
@@ -1083,9 +1084,13 @@ public class ChainlinkDesignForm : MainDockContent
 	{
 		TCProject project = ProjectManager.Inst.Project;
 		TCGuideBars guideBars = ProjectManager.Inst.Project.GuideBars;
-		// The form always follows the global context selection, not the entry passed in at
-		// construction.
-		this.mSelectEntry = ProjectManager.Inst.Context.SelectedEntry;
+		// The form follows the global context selection, not the entry passed in at
+		// construction, while the selection belongs to this form as in the context listener.
+		TCBarEntry selectedEntry = ProjectManager.Inst.Context.SelectedEntry;
+		if (selectedEntry.Face == this.mBarFace || (selectedEntry.Face == TCBarFace.TCA_BAR_FVIRTUAL && selectedEntry.Index % 2 == (this.mBarFace == TCBarFace.TCA_BAR_FFRONT ? 0 : 1)))
+		{
+			this.mSelectEntry = selectedEntry;
+		}
 		TCTricotBar bar = guideBars.GetBarAs<TCTricotBar>(this.mSelectEntry.Face, this.mSelectEntry.Index);
 		// Non-tricot or missing bars leave the inputs empty and read-only.
 		if (bar != null && bar.BType == TCBarType.TCA_BAR_TRICOT)
