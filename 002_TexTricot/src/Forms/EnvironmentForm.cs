@@ -50,92 +50,39 @@ namespace TexTricot.Forms
 
         private void courseTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if (InputManager.IsUnsignedInput(e.KeyData))
-            {
-                courseTextBox.ForeColor = Color.Red;
-            }
-            else
-            {
-                e.Handled = true;
-                e.SuppressKeyPress = true;
-            }
-
-            if (e.KeyData == Keys.Return)
-            {
-                int course = 0;
-                // A negative or unparsable value leaves the text red and applies nothing.
-                if (!int.TryParse(courseTextBox.Text, out course) || course < 0)
-                {
-                    return;
-                }
-
-                courseTextBox.ForeColor = Color.Black;
-                AEnvChange action = AEnvChange.TCAChangeCourse(course);
-                ActionManager.Inst.DoAction(action);
-                wpiTextBox.Focus();
-            }
+            ApplyOnReturn(courseTextBox, e, InputManager.IsUnsignedInput(e.KeyData), wpiTextBox,
+                () => int.TryParse(courseTextBox.Text, out int course) && course >= 0 ? AEnvChange.TCAChangeCourse(course) : null);
         }
 
         private void wpiTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if (InputManager.IsUnsignedInput(e.KeyData))
-            {
-                wpiTextBox.ForeColor = Color.Red;
-            }
-            else
-            {
-                e.Handled = true;
-                e.SuppressKeyPress = true;
-            }
-
-            if (e.KeyData == Keys.Return)
-            {
-                int wpi = 0;
-                if (!int.TryParse(wpiTextBox.Text, out wpi) || wpi < 0)
-                {
-                    return;
-                }
-
-                wpiTextBox.ForeColor = Color.Black;
-                AEnvChange action = AEnvChange.TCAChangeWPI(wpi);
-                ActionManager.Inst.DoAction(action);
-                cpcTextBox.Focus();
-            }
+            ApplyOnReturn(wpiTextBox, e, InputManager.IsUnsignedInput(e.KeyData), cpcTextBox,
+                () => int.TryParse(wpiTextBox.Text, out int wpi) && wpi >= 0 ? AEnvChange.TCAChangeWPI(wpi) : null);
         }
 
         private void cpcTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             // CPC and width take float input; course and WPI take unsigned input.
-            if (InputManager.IsFloatInput(e.KeyData))
-            {
-                cpcTextBox.ForeColor = Color.Red;
-            }
-            else
-            {
-                e.Handled = true;
-                e.SuppressKeyPress = true;
-            }
-
-            if (e.KeyData == Keys.Return)
-            {
-                float cpc = 0f;
-                if (!float.TryParse(cpcTextBox.Text, out cpc) || cpc < 0)
-                {
-                    return;
-                }
-
-                cpcTextBox.ForeColor = Color.Black;
-                AEnvChange action = AEnvChange.TCAChangeCPC(cpc);
-                ActionManager.Inst.DoAction(action);
-                widthTextBox.Focus();
-            }
+            ApplyOnReturn(cpcTextBox, e, InputManager.IsFloatInput(e.KeyData), widthTextBox,
+                () => float.TryParse(cpcTextBox.Text, out float cpc) && cpc >= 0 ? AEnvChange.TCAChangeCPC(cpc) : null);
         }
 
         private void widthTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if (InputManager.IsFloatInput(e.KeyData))
+            ApplyOnReturn(widthTextBox, e, InputManager.IsFloatInput(e.KeyData), null,
+                () => float.TryParse(widthTextBox.Text, out float width) && width >= 0 ? AEnvChange.TCAChangeWidth(width) : null);
+        }
+
+        /// <summary>
+        /// An accepted key turns the box red and any other is refused. Return applies the box's
+        /// change, turns the text black and moves on to the next box; a negative or unparsable
+        /// value gives no change, so the text stays red and nothing is applied.
+        /// </summary>
+        private void ApplyOnReturn(TextBox box, KeyEventArgs e, bool accepted, Control next, Func<AEnvChange> change)
+        {
+            if (accepted)
             {
-                widthTextBox.ForeColor = Color.Red;
+                box.ForeColor = Color.Red;
             }
             else
             {
@@ -143,18 +90,15 @@ namespace TexTricot.Forms
                 e.SuppressKeyPress = true;
             }
 
-            if (e.KeyData == Keys.Return)
+            AEnvChange action = e.KeyData == Keys.Return ? change() : null;
+            if (action == null)
             {
-                float width = 0f;
-                if (!float.TryParse(widthTextBox.Text, out width) || width < 0)
-                {
-                    return;
-                }
-
-                widthTextBox.ForeColor = Color.Black;
-                AEnvChange action = AEnvChange.TCAChangeWidth(width);
-                ActionManager.Inst.DoAction(action);
+                return;
             }
+
+            box.ForeColor = Color.Black;
+            ActionManager.Inst.DoAction(action);
+            next?.Focus();
         }
 
         /// <summary>

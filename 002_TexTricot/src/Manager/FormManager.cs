@@ -250,7 +250,7 @@ namespace TexTricot.Manager
                 }
             }
 
-            foreach (DesignViewForm form in new List<Form>(Application.OpenForms.Cast<Form>()).OfType<DesignViewForm>())
+            foreach (DesignViewForm form in Application.OpenForms.OfType<DesignViewForm>().ToList())
             {
                 form.Close();
             }
