@@ -151,6 +151,32 @@ namespace TexTricot.Tests
             Assert.Equal(2, ProjectManager.Inst.Project.GuideBars.FrontBarCount);
         }
 
+        [Fact]
+        public void Selecting_a_bar_in_the_tree_brings_its_design_window_forward()
+        {
+            MainWindowFixture.CloseDesignWindows();
+            ProjectManager.Inst.DestroyProject();
+            InitiativeForm dialog = new InitiativeForm();
+            Call(dialog, "Button_Click", Field<Button>(dialog, "Button_DBRaschel"), EventArgs.Empty);
+            Field<TextBox>(dialog, "textBox_Front").Text = "1";
+            Field<TextBox>(dialog, "textBox_Pile").Text = "1";
+            Field<TextBox>(dialog, "textBox_Back").Text = "1";
+            Call(dialog, "Create_Button_Click", dialog, EventArgs.Empty);
+            dialog.Dispose();
+            var windows = Application.OpenForms.OfType<ChainlinkDesignForm>().ToList();
+            ChainlinkDesignForm front = windows.Single(form => form.mBarFace == TCBarFace.Front);
+            ChainlinkDesignForm back = windows.Single(form => form.mBarFace == TCBarFace.Back);
+            Assert.Same(back, back.Pane.ActiveContent);
+
+            // GB1 Front, as the user clicks it in the tree.
+            TreeView tree = Field<TreeView>(mMain, "guidebarTreeView");
+            TreeNode gb1 = tree.Nodes.Cast<TreeNode>().SelectMany(group => group.Nodes.Cast<TreeNode>())
+                .First(node => node.Tag != null && Equals(node.Tag.GetType().GetField("face").GetValue(node.Tag), TCBarFace.Front));
+            Call(mMain, "guidebarTreeView_AfterSelect", tree, new TreeViewEventArgs(gb1));
+
+            Assert.Same(front, front.Pane.ActiveContent);
+        }
+
         private static void NewTricotProject()
         {
             InitiativeForm dialog = new InitiativeForm();

@@ -186,13 +186,14 @@ namespace TexTricot.Manager
         }
 
         /// <summary>
-        /// Opening an already open window only focuses it, so repeated calls never create
-        /// duplicates for the same entry.
+        /// Opening an already open window brings it forward (dock content becomes the active
+        /// content) and focuses it, so repeated calls never create duplicates for the same entry.
         /// </summary>
         public bool OpenForm<T>(FormSelectionArgs args = null) where T : Form
         {
             if(IsFormOpen<T>(args))
             {
+                (GetFormAs<T>(args) as DockContent)?.Activate();
                 GetFormAs<T>(args).Focus();
                 return true;
             }
