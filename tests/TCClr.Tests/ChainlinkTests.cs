@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using TCClr.Action;
@@ -180,5 +181,19 @@ public class ChainlinkTests
 		Assert.Equal(0, chainlink.CourseCount);
 		Assert.Equal(0.0, chainlink.GetMPerYard(40, 24, 20, 28, 0));
 		Assert.Equal(0.0, Bar(TCBarFace.Front, 0).CapacityInfo.MPY);
+	}
+
+	[Fact]
+	public void DefaultLengthOfEqualLapsIsOneCourseSpacingScaledTo480Courses()
+	{
+		NewProject(TCProjectType.Chainlink, 1);
+		using TCChainlink chainlink = Chain(TCBarFace.Front, 0);
+
+		// Every course laps 0-0: no underlap, so each course is one course spacing (10 / cpc mm).
+		Assert.Equal(10.0 / 20.0 * 480.0, chainlink.DefaultLengthPer480Course(40, 24, 20, 28, 0), 6);
+		// 0-0/2-2 on every course pair: an underlap of 2 needles on each course.
+		Do(AChainlinkChange.TCASetLappings(Bar(TCBarFace.Front, 0).ChainlinkIndex, Enumerable.Range(0, 8).ToDictionary(y => y, y => Lap(y % 2 * 2, y % 2 * 2))));
+		double oneCourse = (Math.Sqrt(chainlink.GetB2(28, 20) + 1.0) + 0.3) * 10.0 / 20.0;
+		Assert.Equal(oneCourse * 480.0, chainlink.DefaultLengthPer480Course(40, 24, 20, 28, 0), 6);
 	}
 }

@@ -223,12 +223,11 @@ public partial class TCChainlink : IDisposable
 		{
 			if (underlap == 0)
 			{
-				return courseSpacing * 480.0;
+				return courseSpacing;
 			}
 			int span = underlap - 1;
-			// This branch returns a value already scaled to 480 courses, while the branch at the
-			// end returns one course, so the two paths are on different scales.
-			return (Math.Sqrt(GetB2(wpi, cpc) * (span * span) + 1.0) + 0.3) * 1000.0 / 100.0 / cpc * 480.0;
+			// Like the branch at the end, this returns the length of one course.
+			return (Math.Sqrt(GetB2(wpi, cpc) * (span * span) + 1.0) + 0.3) * 1000.0 / 100.0 / cpc;
 		}
 		switch (length_method)
 		{
