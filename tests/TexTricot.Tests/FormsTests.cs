@@ -199,11 +199,33 @@ namespace TexTricot.Tests
         }
     
 
+        [Theory]
+        [InlineData(TCProjectType.Doubleraschel)]
+        [InlineData(TCProjectType.Chainlink)]
+        public void EraseAll_removes_every_bar_with_its_chain_link(TCProjectType type)
+        {
+            ProjectManager.Inst.CreateNewProject(type);
+            foreach (TCBarFace face in new[] { TCBarFace.Front, TCBarFace.Pile, TCBarFace.Back })
+            {
+                if (face == TCBarFace.Front || type == TCProjectType.Doubleraschel)
+                {
+                    Assert.True(ActionManager.Inst.DoAction(AGuideChange.TCASetBarCountTo(face, 3, TCBarType.Single)));
+                }
+            }
+            mForm = new Form();
+
+            InitiativeForm.EraseAll(Project);
+
+            Assert.Equal(new[] { 0, 0, 0, 0 }, new[] { Project.GuideBars.FrontBarCount, Project.GuideBars.PileBarCount, Project.GuideBars.BackBarCount, Project.Chainlinks.ChainlinkCount });
+        }
+
         [Fact]
         public void Jacquard_export_writes_the_two_bytes_of_each_8_pixels_side_by_side()
         {
             JacquardDesign form = Open<JacquardDesign>();
             Call("JacquardDesign_Load", form, EventArgs.Empty);
+            // Before an image is loaded there is nothing to export.
+            Call("Button_Export_Click", form, EventArgs.Empty);
             Color[] course = Field<Color[]>("m_arrCourseColor");   // 00, 01, 10, 11
             Bitmap image = new Bitmap(20, 2);
             for (int x = 0; x < 20; x++)
@@ -218,8 +240,8 @@ namespace TexTricot.Tests
 
             Call("Button_Export_Click", form, EventArgs.Empty);
 
-            // Width, height, then rows of (20 / 8) * 2 + 2 * 2 = 8 bytes.
-            Assert.Equal(new byte[] { 20, 0, 2, 0, 0x80, 0, 0, 0x40, 0x20, 0x20, 0, 0, 0xFF, 0xFF, 0xFF, 0xFF, 0xF0, 0xF0, 0, 0 },
+            // Width, height, then rows of two bytes for each of the 3 groups of 8 pixels.
+            Assert.Equal(new byte[] { 20, 0, 2, 0, 0x80, 0, 0, 0x40, 0x20, 0x20, 0xFF, 0xFF, 0xFF, 0xFF, 0xF0, 0xF0 },
                 File.ReadAllBytes("j_test.jq").Skip(13));
         }
     }

@@ -133,22 +133,26 @@ namespace TexTricot.Tests
             var second = new FormManager.FormSelectionArgs { entry = new TCBarEntry(TCBarFace.Front, 1) };
             Assert.True(FormManager.Inst.IsFormOpen<ChainlinkDesignForm>(second));
 
-            // The save prompt is answered No, as the user does.
-            Timer answer = new Timer { Interval = 50 };
-            answer.Tick += delegate
-            {
-                Form prompt = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal);
-                if (prompt != null)
-                {
-                    answer.Stop();
-                    prompt.DialogResult = DialogResult.No;
-                }
-            };
-            answer.Start();
+            AnswerNoToTheSavePrompt();
             NewTricotProject();
 
             Assert.False(FormManager.Inst.IsFormOpen<ChainlinkDesignForm>(second));
             Assert.Equal(2, ProjectManager.Inst.Project.GuideBars.FrontBarCount);
+        }
+
+        [Fact]
+        public void A_new_jacquard_project_replacing_one_opens_its_jacquard_window_again()
+        {
+            MainWindowFixture.CloseDesignWindows();
+            FormManager.Inst.CloseForm<JacquardDesign>();
+            ProjectManager.Inst.DestroyProject();
+            NewJacquardProject();
+            Assert.True(FormManager.Inst.IsFormOpen<JacquardDesign>());
+
+            AnswerNoToTheSavePrompt();
+            NewJacquardProject();
+
+            Assert.True(FormManager.Inst.IsFormOpen<JacquardDesign>());
         }
 
         [Fact]
@@ -175,6 +179,34 @@ namespace TexTricot.Tests
             Call(mMain, "guidebarTreeView_AfterSelect", tree, new TreeViewEventArgs(gb1));
 
             Assert.Same(front, front.Pane.ActiveContent);
+        }
+
+        /// <summary>
+        /// The save prompt is answered No, as the user does.
+        /// </summary>
+        private static void AnswerNoToTheSavePrompt()
+        {
+            Timer answer = new Timer { Interval = 50 };
+            answer.Tick += delegate
+            {
+                Form prompt = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal);
+                if (prompt != null)
+                {
+                    answer.Stop();
+                    prompt.DialogResult = DialogResult.No;
+                }
+            };
+            answer.Start();
+        }
+
+        private static void NewJacquardProject()
+        {
+            InitiativeForm dialog = new InitiativeForm();
+            Call(dialog, "Button_Click", Field<Button>(dialog, "Button_Jacquard"), EventArgs.Empty);
+            Field<TextBox>(dialog, "textBox_Pile").Text = "1";
+            Field<TextBox>(dialog, "textBox_Back").Text = "1";
+            Call(dialog, "Create_Button_Click", dialog, EventArgs.Empty);
+            dialog.Dispose();
         }
 
         private static void NewTricotProject()

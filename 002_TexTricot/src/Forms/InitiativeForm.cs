@@ -117,7 +117,9 @@ namespace TexTricot.Forms
         {
             if (project.Environment.ProjectType == TCClr.Data.TCProjectType.TCPT_Jacquard)
             {
-                for (int i = 0; i < project.GuideBars.FrontBarCount; ++i)
+                // Each face is cleared from its last bar down, so the bars still to come keep
+                // their indexes.
+                for (int i = project.GuideBars.FrontBarCount - 1; i >= 0; --i)
                 {
                     // The bar's ChainlinkIndex is read before the bar is removed, so its chainlink
                     // goes first.
@@ -127,7 +129,7 @@ namespace TexTricot.Forms
                 }
 
 
-                for (int i = 0; i < project.GuideBars.BackBarCount; ++i)
+                for (int i = project.GuideBars.BackBarCount - 1; i >= 0; --i)
                 {
                     TCClr.Data.TCTricotBar bar = project.GuideBars.GetBarAs<TCClr.Data.TCTricotBar>(TCClr.Data.TCBarFace.TCBF_Back, i);
                     project.Chainlinks.RemoveChainlink(bar.ChainlinkIndex);
@@ -137,8 +139,8 @@ namespace TexTricot.Forms
 
 
                 // Pile bars are held in pairs, so this runs PileBarCount / 2 times and handles
-                // indexes 2i and 2i+1 together.
-                for (int i = 0; i < project.GuideBars.PileBarCount / 2; ++i)
+                // indexes 2i and 2i+1 together, 2i+1 first.
+                for (int i = project.GuideBars.PileBarCount / 2 - 1; i >= 0; --i)
                 {
                     // Both chainlinks are removed before either bar, while both bars can still be
                     // read at their indexes.
@@ -148,14 +150,14 @@ namespace TexTricot.Forms
                     bar = project.GuideBars.GetBarAs<TCClr.Data.TCTricotBar>(TCClr.Data.TCBarFace.TCBF_Pile, 2 * i + 1);
                     project.Chainlinks.RemoveChainlink(bar.ChainlinkIndex);
                         
-                    project.GuideBars.RemovePileBar(2 * i);
                     project.GuideBars.RemovePileBar(2 * i + 1);
+                    project.GuideBars.RemovePileBar(2 * i);
                 }
             }
             else if (project.Environment.ProjectType == TCClr.Data.TCProjectType.TCPT_Basic)
             {
                 // A TCPT_Basic project holds only front bars, so only that face is cleared.
-                for (int i = 0; i < project.GuideBars.FrontBarCount; ++i)
+                for (int i = project.GuideBars.FrontBarCount - 1; i >= 0; --i)
                 {
                     TCClr.Data.TCTricotBar bar = project.GuideBars.GetBarAs<TCClr.Data.TCTricotBar>(TCClr.Data.TCBarFace.TCBF_Front, i);
                     project.Chainlinks.RemoveChainlink(bar.ChainlinkIndex);
@@ -212,8 +214,8 @@ namespace TexTricot.Forms
                     TCClr.Data.TCContext context = TCClr.Manager.ProjectManager.Inst.Context;
                     TexTricot.Manager.FormManager.FormSelectionArgs args = new TexTricot.Manager.FormManager.FormSelectionArgs();
 
-                    // These two closes match the windows opened for a TCPT_Jacquard project: front
-                    // bar 0 and back bar 0.
+                    // These closes match the windows opened for a TCPT_Jacquard project: front
+                    // bar 0, back bar 0 and the simple jacquard design window.
                     args.entry.Face = TCClr.Data.TCBarFace.TCBF_Front;
                     args.entry.Index = 0;
 
@@ -225,6 +227,7 @@ namespace TexTricot.Forms
                     args.entry.Index = 0;
 
                     TexTricot.Manager.FormManager.Inst.CloseForm<ChainlinkDesignForm>(args);
+                    TexTricot.Manager.FormManager.Inst.CloseForm<Forms.JacquardDesign>(null);
 
                     TCClr.Manager.ProjectManager.Inst.DestroyProject();
                 }

@@ -70,6 +70,8 @@ namespace TexTricot.Forms
             openFileDialog1.Filter = "Images Files(*.jpg; *.jpeg; *.gif; *.bmp; *.png)|*.jpg;*.jpeg;*.gif;*.bmp;*.png";
             if (openFileDialog1.ShowDialog() != DialogResult.OK)
                 return;
+            // The image shown before is let go, with the file it holds open.
+            imageBox1.Image?.Dispose();
             imageBox1.Image = Image.FromFile(openFileDialog1.FileName);
             // This copy is what gets scanned and then disposed. The displayed Image is left alone,
             // and it keeps the file open as Image.FromFile does.
@@ -124,13 +126,17 @@ namespace TexTricot.Forms
 
         private void Button_Export_Click(object sender, EventArgs e)
         {
+            // Nothing to export before an image is loaded.
+            if (imageBox1.Image == null)
+                return;
             Bitmap bmp = new Bitmap(imageBox1.Image);
 
             int nWidth = bmp.Width;
             int nHeight = bmp.Height;
             int nWidthBitSize = nWidth / 8;
 
-            int nLine_BitSize = nWidthBitSize * 2 + nHeight * 2;
+            // Each row holds two bytes for every group of 8 pixels, a partial group included.
+            int nLine_BitSize = (nWidth + 7) / 8 * 2;
 
             // The header starts with exactly 13 bytes of device name. PadRight fills the name with
             // spaces up to that length.
@@ -141,7 +147,7 @@ namespace TexTricot.Forms
 
             byte[] bMainData = new byte[nLine_BitSize * nHeight];
 
-            FileStream fs = new System.IO.FileStream("j_test.jq", FileMode.Create);
+            using FileStream fs = new System.IO.FileStream("j_test.jq", FileMode.Create);
             fs.Write(nDeviceName, 0, 13);
 
             // Width and height follow the name as 2-byte ushorts in the machine's byte order.
@@ -224,11 +230,12 @@ namespace TexTricot.Forms
             fs.Read(appendData, 0, 4);
             int nWidth = BitConverter.ToUInt16(appendData, 0);
             int nHeight = BitConverter.ToUInt16(appendData, 2);
-            int nLine_BitSize = (nWidth / 8) * 2 + nHeight * 2;
+            int nLine_BitSize = (nWidth + 7) / 8 * 2;
             byte[] bMainData = new byte[nLine_BitSize * nHeight];
             fs.Read(bMainData, 0, bMainData.Length);
             fs.Close();
             Bitmap bmp = new Bitmap(nWidth, nHeight);
+            imageBox1.Image?.Dispose();
 
             for (int h = 0; h < nHeight; h++)
             {
