@@ -1,8 +1,10 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using TCClr.Action;
 using TCClr.Data;
@@ -139,14 +141,48 @@ namespace TexTricot.Tests
             Assert.Equal(applied ? int.Parse(text) : before, Project.Environment.Course);
         }
 
+        /// <summary>
+        /// Runs the action under a culture whose decimal separator is a comma; the number boxes
+        /// still take '.'.
+        /// </summary>
+        internal static void UnderCommaCulture(Action action)
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         [Fact]
         public void Treatment_box_sets_the_payment_info()
         {
             Open<TreatmentForm>();
 
-            Enter("treatmentCostTextBox", "12.5", "textBox_KeyDown");
+            UnderCommaCulture(() => Enter("treatmentCostTextBox", "12.5", "textBox_KeyDown"));
 
             Assert.Equal(12.5, Project.Production.PaymentInfo.treatmentcost);
+        }
+
+        [Theory]
+        [InlineData("2.5", 2.5)]
+        [InlineData("-", 7.0)]
+        public void Payments_value_box_sets_a_point_number_and_keeps_the_value_for_other_text(string text, double value)
+        {
+            TCPaymentInfo payment = Project.Production.PaymentInfo;
+            payment.capa = 7;
+            Assert.True(ActionManager.Inst.DoAction(AProductionChange.TCASetPayment(payment)));
+            Open<PaymentsForm>();
+
+            UnderCommaCulture(() => Enter("capaTextBox", text, "textBox_KeyDown"));
+
+            Assert.Equal(value, Project.Production.PaymentInfo.capa);
+            Assert.Equal(value.ToString(CultureInfo.InvariantCulture), Field<TextBox>("capaTextBox").Text);
         }
 
         [Fact]

@@ -80,7 +80,7 @@ namespace TexTricot.Tests
         {
             Enter("courseTextBox", "6");
             Enter("wpiTextBox", "30");
-            Enter("cpcTextBox", "22.5");
+            FormsTests.UnderCommaCulture(() => Enter("cpcTextBox", "22.5"));
             Enter("widthTextBox", "50");
             Enter("frontbarTextBox", "3");
             Enter("pilebarTextBox", "1");

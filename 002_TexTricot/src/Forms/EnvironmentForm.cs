@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 using TexTricot.Manager;
@@ -62,15 +63,16 @@ namespace TexTricot.Forms
 
         private void cpcTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            // CPC and width take float input; course and WPI take unsigned input.
+            // CPC and width take float input, with '.' as the decimal point whatever the culture;
+            // course and WPI take unsigned input.
             ApplyOnReturn(cpcTextBox, e, InputManager.IsFloatInput(e.KeyData), widthTextBox,
-                () => float.TryParse(cpcTextBox.Text, out float cpc) && cpc >= 0 ? AEnvChange.TCAChangeCPC(cpc) : null);
+                () => float.TryParse(cpcTextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out float cpc) && cpc >= 0 ? AEnvChange.TCAChangeCPC(cpc) : null);
         }
 
         private void widthTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             ApplyOnReturn(widthTextBox, e, InputManager.IsFloatInput(e.KeyData), null,
-                () => float.TryParse(widthTextBox.Text, out float width) && width >= 0 ? AEnvChange.TCAChangeWidth(width) : null);
+                () => float.TryParse(widthTextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out float width) && width >= 0 ? AEnvChange.TCAChangeWidth(width) : null);
         }
 
         /// <summary>
@@ -120,8 +122,8 @@ namespace TexTricot.Forms
 
             courseTextBox.Text = project.Environment.Course.ToString();
             wpiTextBox.Text = project.Environment.WPI.ToString();
-            cpcTextBox.Text = project.Environment.CPC.ToString();
-            widthTextBox.Text = project.Environment.Width.ToString();
+            cpcTextBox.Text = project.Environment.CPC.ToString(CultureInfo.InvariantCulture);
+            widthTextBox.Text = project.Environment.Width.ToString(CultureInfo.InvariantCulture);
         }
     }
 }

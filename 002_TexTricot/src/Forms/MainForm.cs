@@ -3,6 +3,7 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using TCClr.Action;
 using TCClr.Data;
@@ -246,7 +247,8 @@ namespace TexTricot.Forms {
         }
 
         private void cpcTextBox_KeyDown(object sender, KeyEventArgs e) {
-            // CPC and width take float input; course and WPI take unsigned input.
+            // CPC and width take float input, with '.' as the decimal point whatever the culture;
+            // course and WPI take unsigned input.
             if (InputManager.IsFloatInput(e.KeyData)) {
                 cpcTextBox.ForeColor = Color.Red;
             }
@@ -257,7 +259,7 @@ namespace TexTricot.Forms {
 
             if (e.KeyData == Keys.Return) {
                 var cpc = 0f;
-                if (!float.TryParse(cpcTextBox.Text.ToString(), out cpc)) {
+                if (!float.TryParse(cpcTextBox.Text.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture, out cpc)) {
                     return;
                 }
 
@@ -283,7 +285,7 @@ namespace TexTricot.Forms {
 
             if (e.KeyData == Keys.Return) {
                 var wi = 0f;
-                if (!float.TryParse(widthTextBox.Text.ToString(), out wi)) {
+                if (!float.TryParse(widthTextBox.Text.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture, out wi)) {
                     return;
                 }
 
@@ -528,9 +530,9 @@ namespace TexTricot.Forms {
 
                 typeTextBox.Text = prj.Environment.ProjectType.ToString();
                 courseTextBox.Text = prj.Environment.Course.ToString();
-                cpcTextBox.Text = prj.Environment.CPC.ToString();
+                cpcTextBox.Text = prj.Environment.CPC.ToString(CultureInfo.InvariantCulture);
                 wpiTextBox.Text = prj.Environment.WPI.ToString();
-                widthTextBox.Text = prj.Environment.Width.ToString();
+                widthTextBox.Text = prj.Environment.Width.ToString(CultureInfo.InvariantCulture);
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using TCClr.Data;
 using TCClr.Manager;
@@ -84,75 +85,75 @@ namespace TexTricot.Forms {
 						paymentInfo.item07 = tb.Text;
 						editValue07TextBox.Focus();
 					} else if (tb.Name == "editValue01TextBox") {
-						// Value boxes are parsed with double.Parse in the current culture. This
-						// matches the ToString used in UpdateComponentAll.
-						paymentInfo.value01 = double.Parse(tb.Text);
+						// Value boxes take '.' as the decimal point whatever the culture, so they are
+						// parsed, and shown in UpdateComponentAll, in the invariant culture.
+						paymentInfo.value01 = ParseValue(tb.Text, paymentInfo.value01);
 						editItem02TextBox.Focus();
 					} else if (tb.Name == "editValue02TextBox") {
-						paymentInfo.value02 = double.Parse(tb.Text);
+						paymentInfo.value02 = ParseValue(tb.Text, paymentInfo.value02);
 						editItem03TextBox.Focus();
 					} else if (tb.Name == "editValue03TextBox") {
-						paymentInfo.value03 = double.Parse(tb.Text);
+						paymentInfo.value03 = ParseValue(tb.Text, paymentInfo.value03);
 						editItem04TextBox.Focus();
 					} else if (tb.Name == "editValue04TextBox") {
-						paymentInfo.value04 = double.Parse(tb.Text);
+						paymentInfo.value04 = ParseValue(tb.Text, paymentInfo.value04);
 						editItem05TextBox.Focus();
 					} else if (tb.Name == "editValue05TextBox") {
-						paymentInfo.value05 = double.Parse(tb.Text);
+						paymentInfo.value05 = ParseValue(tb.Text, paymentInfo.value05);
 						editItem06TextBox.Focus();
 					} else if (tb.Name == "editValue06TextBox") {
-						paymentInfo.value06 = double.Parse(tb.Text);
+						paymentInfo.value06 = ParseValue(tb.Text, paymentInfo.value06);
 						editItem07TextBox.Focus();
 					} else if (tb.Name == "editValue07TextBox") {
-						paymentInfo.value07 = double.Parse(tb.Text);
+						paymentInfo.value07 = ParseValue(tb.Text, paymentInfo.value07);
 						capaTextBox.Focus();
 					} else if (tb.Name == "capaTextBox") {
-						paymentInfo.capa = double.Parse(tb.Text);
+						paymentInfo.capa = ParseValue(tb.Text, paymentInfo.capa);
 						machineCountTextBox.Focus();
 					} else if (tb.Name == "machineCountTextBox") {
-						paymentInfo.machinecount = double.Parse(tb.Text);
+						paymentInfo.machinecount = ParseValue(tb.Text, paymentInfo.machinecount);
 						cmtPerMachineTextBox.Focus();
 					} else if (tb.Name == "cmtPerMachineTextBox") {
-						paymentInfo.cmt_per_machine = double.Parse(tb.Text);
+						paymentInfo.cmt_per_machine = ParseValue(tb.Text, paymentInfo.cmt_per_machine);
 						workdayPerMonthTextBox.Focus();
 					} else if (tb.Name == "workdayPerMonthTextBox") {
-						paymentInfo.workday_per_month = double.Parse(tb.Text);
+						paymentInfo.workday_per_month = ParseValue(tb.Text, paymentInfo.workday_per_month);
 						treatmentCostTextBox.Focus();
 					} else if (tb.Name == "treatmentCostTextBox") {
-						paymentInfo.treatmentcost = double.Parse(tb.Text);
+						paymentInfo.treatmentcost = ParseValue(tb.Text, paymentInfo.treatmentcost);
 						exchangeRateTextBox.Focus();
 					} else if (tb.Name == "exchangeRateTextBox") {
-						paymentInfo.exchangerate = double.Parse(tb.Text);
+						paymentInfo.exchangerate = ParseValue(tb.Text, paymentInfo.exchangerate);
 						polyLossTextBox.Focus();
 					} else if (tb.Name == "polyLossTextBox") {
-						paymentInfo.polyloss = double.Parse(tb.Text);
+						paymentInfo.polyloss = ParseValue(tb.Text, paymentInfo.polyloss);
 						nylonLossTextBox.Focus();
 					} else if (tb.Name == "nylonLossTextBox") {
-						paymentInfo.nylonloss = double.Parse(tb.Text);
+						paymentInfo.nylonloss = ParseValue(tb.Text, paymentInfo.nylonloss);
 						spanLossTextBox.Focus();
 					} else if (tb.Name == "spanLossTextBox") {
-						paymentInfo.spanloss = double.Parse(tb.Text);
+						paymentInfo.spanloss = ParseValue(tb.Text, paymentInfo.spanloss);
 						polyLossTreatmentTextBox.Focus();
 					} else if (tb.Name == "polyLossTreatmentTextBox") {
-						paymentInfo.polytreatmentloss = double.Parse(tb.Text);
+						paymentInfo.polytreatmentloss = ParseValue(tb.Text, paymentInfo.polytreatmentloss);
 						nylonLossTreatmentTextBox.Focus();
 					} else if (tb.Name == "nylonLossTreatmentTextBox") {
-						paymentInfo.nylontreatmentloss = double.Parse(tb.Text);
+						paymentInfo.nylontreatmentloss = ParseValue(tb.Text, paymentInfo.nylontreatmentloss);
 						spanLossTreatmentTextBox.Focus();
 					} else if (tb.Name == "spanLossTreatmentTextBox") {
-						paymentInfo.spantreatmentloss = double.Parse(tb.Text);
+						paymentInfo.spantreatmentloss = ParseValue(tb.Text, paymentInfo.spantreatmentloss);
 						rawFabricLossTextBox.Focus();
 					} else if (tb.Name == "rawFabricLossTextBox") {
-						paymentInfo.rawloss = double.Parse(tb.Text);
+						paymentInfo.rawloss = ParseValue(tb.Text, paymentInfo.rawloss);
 						rawFabricMarginTextBox.Focus();
 					} else if (tb.Name == "rawFabricMarginTextBox") {
-						paymentInfo.rawmargin = double.Parse(tb.Text);
+						paymentInfo.rawmargin = ParseValue(tb.Text, paymentInfo.rawmargin);
 						treatmentLossTextBox.Focus();
 					} else if (tb.Name == "treatmentLossTextBox") {
-						paymentInfo.treatmentloss = double.Parse(tb.Text);
+						paymentInfo.treatmentloss = ParseValue(tb.Text, paymentInfo.treatmentloss);
 						treatmentMarginTextBox.Focus();
 					} else if (tb.Name == "treatmentMarginTextBox") {
-						paymentInfo.treatmentmargin = double.Parse(tb.Text);
+						paymentInfo.treatmentmargin = ParseValue(tb.Text, paymentInfo.treatmentmargin);
 						saveButton.Focus();
 					}
 				}
@@ -162,6 +163,14 @@ namespace TexTricot.Forms {
 				AProductionChange action = AProductionChange.TCASetPayment(paymentInfo);
 				ActionManager.Inst.DoAction(action);
 			}
+		}
+
+		/// <summary>
+		/// The number in a value box, or the stored value when the text is no number (a lone '-'
+		/// or '.').
+		/// </summary>
+		private static double ParseValue(string text, double stored) {
+			return double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double value) ? value : stored;
 		}
 
 		/// <summary>
@@ -183,7 +192,7 @@ namespace TexTricot.Forms {
 
 		private void loadButton_Click(object sender, EventArgs e) {
 			//Create the dialog to open the file.
-			OpenFileDialog fileDialog = new OpenFileDialog();
+			using OpenFileDialog fileDialog = new OpenFileDialog();
 
 			//Set the filter to only get the proper filetypes.
 			fileDialog.DefaultExt = "cst";
@@ -212,7 +221,7 @@ namespace TexTricot.Forms {
 
 		private void saveButton_Click(object sender, EventArgs e) {
 			//Create the dialog to save the file.
-			SaveFileDialog fileDialog = new SaveFileDialog();
+			using SaveFileDialog fileDialog = new SaveFileDialog();
 
 			//Set the filter to only get the proper filetypes.
 			fileDialog.DefaultExt = "cst";
@@ -282,29 +291,29 @@ namespace TexTricot.Forms {
 			editItem05TextBox.Text = paymentInfo.item05;
 			editItem06TextBox.Text = paymentInfo.item06;
 			editItem07TextBox.Text = paymentInfo.item07;
-			editValue01TextBox.Text = paymentInfo.value01.ToString();
-			editValue02TextBox.Text = paymentInfo.value02.ToString();
-			editValue03TextBox.Text = paymentInfo.value03.ToString();
-			editValue04TextBox.Text = paymentInfo.value04.ToString();
-			editValue05TextBox.Text = paymentInfo.value05.ToString();
-			editValue06TextBox.Text = paymentInfo.value06.ToString();
-			editValue07TextBox.Text = paymentInfo.value07.ToString();
-			capaTextBox.Text = paymentInfo.capa.ToString();
-			machineCountTextBox.Text = paymentInfo.machinecount.ToString();
-			cmtPerMachineTextBox.Text = paymentInfo.cmt_per_machine.ToString();
-			workdayPerMonthTextBox.Text = paymentInfo.workday_per_month.ToString();
-			treatmentCostTextBox.Text = paymentInfo.treatmentcost.ToString();
-			exchangeRateTextBox.Text = paymentInfo.exchangerate.ToString();
-			polyLossTextBox.Text = paymentInfo.polyloss.ToString();
-			nylonLossTextBox.Text = paymentInfo.nylonloss.ToString();
-			spanLossTextBox.Text = paymentInfo.spanloss.ToString();
-			polyLossTreatmentTextBox.Text = paymentInfo.polytreatmentloss.ToString();
-			nylonLossTreatmentTextBox.Text = paymentInfo.nylontreatmentloss.ToString();
-			spanLossTreatmentTextBox.Text = paymentInfo.spantreatmentloss.ToString();
-			rawFabricLossTextBox.Text = paymentInfo.rawloss.ToString();
-			rawFabricMarginTextBox.Text = paymentInfo.rawmargin.ToString();
-			treatmentLossTextBox.Text = paymentInfo.treatmentloss.ToString();
-			treatmentMarginTextBox.Text = paymentInfo.treatmentmargin.ToString();
+			editValue01TextBox.Text = paymentInfo.value01.ToString(CultureInfo.InvariantCulture);
+			editValue02TextBox.Text = paymentInfo.value02.ToString(CultureInfo.InvariantCulture);
+			editValue03TextBox.Text = paymentInfo.value03.ToString(CultureInfo.InvariantCulture);
+			editValue04TextBox.Text = paymentInfo.value04.ToString(CultureInfo.InvariantCulture);
+			editValue05TextBox.Text = paymentInfo.value05.ToString(CultureInfo.InvariantCulture);
+			editValue06TextBox.Text = paymentInfo.value06.ToString(CultureInfo.InvariantCulture);
+			editValue07TextBox.Text = paymentInfo.value07.ToString(CultureInfo.InvariantCulture);
+			capaTextBox.Text = paymentInfo.capa.ToString(CultureInfo.InvariantCulture);
+			machineCountTextBox.Text = paymentInfo.machinecount.ToString(CultureInfo.InvariantCulture);
+			cmtPerMachineTextBox.Text = paymentInfo.cmt_per_machine.ToString(CultureInfo.InvariantCulture);
+			workdayPerMonthTextBox.Text = paymentInfo.workday_per_month.ToString(CultureInfo.InvariantCulture);
+			treatmentCostTextBox.Text = paymentInfo.treatmentcost.ToString(CultureInfo.InvariantCulture);
+			exchangeRateTextBox.Text = paymentInfo.exchangerate.ToString(CultureInfo.InvariantCulture);
+			polyLossTextBox.Text = paymentInfo.polyloss.ToString(CultureInfo.InvariantCulture);
+			nylonLossTextBox.Text = paymentInfo.nylonloss.ToString(CultureInfo.InvariantCulture);
+			spanLossTextBox.Text = paymentInfo.spanloss.ToString(CultureInfo.InvariantCulture);
+			polyLossTreatmentTextBox.Text = paymentInfo.polytreatmentloss.ToString(CultureInfo.InvariantCulture);
+			nylonLossTreatmentTextBox.Text = paymentInfo.nylontreatmentloss.ToString(CultureInfo.InvariantCulture);
+			spanLossTreatmentTextBox.Text = paymentInfo.spantreatmentloss.ToString(CultureInfo.InvariantCulture);
+			rawFabricLossTextBox.Text = paymentInfo.rawloss.ToString(CultureInfo.InvariantCulture);
+			rawFabricMarginTextBox.Text = paymentInfo.rawmargin.ToString(CultureInfo.InvariantCulture);
+			treatmentLossTextBox.Text = paymentInfo.treatmentloss.ToString(CultureInfo.InvariantCulture);
+			treatmentMarginTextBox.Text = paymentInfo.treatmentmargin.ToString(CultureInfo.InvariantCulture);
 		}
 	}
 }

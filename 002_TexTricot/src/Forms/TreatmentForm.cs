@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 using TexTricot.Manager;
@@ -63,7 +64,8 @@ namespace TexTricot.Forms
             }
 
             double value;
-            if (!double.TryParse(tb.Text, out value))
+            // The boxes take '.' as the decimal point whatever the culture.
+            if (!double.TryParse(tb.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
             {
                 return;
             }
@@ -127,12 +129,12 @@ namespace TexTricot.Forms
             treatmentLossTextBox.ForeColor = Color.Black;
             treatmentMarginTextBox.ForeColor = Color.Black;
 
-            treatmentCostTextBox.Text = paymentInfo.treatmentcost.ToString();
-            polyTreatmentLossTextBox.Text = paymentInfo.polytreatmentloss.ToString();
-            nylonTreatmentLossTextBox.Text = paymentInfo.nylontreatmentloss.ToString();
-            spanTreatmentLossTextBox.Text = paymentInfo.spantreatmentloss.ToString();
-            treatmentLossTextBox.Text = paymentInfo.treatmentloss.ToString();
-            treatmentMarginTextBox.Text = paymentInfo.treatmentmargin.ToString();
+            treatmentCostTextBox.Text = paymentInfo.treatmentcost.ToString(CultureInfo.InvariantCulture);
+            polyTreatmentLossTextBox.Text = paymentInfo.polytreatmentloss.ToString(CultureInfo.InvariantCulture);
+            nylonTreatmentLossTextBox.Text = paymentInfo.nylontreatmentloss.ToString(CultureInfo.InvariantCulture);
+            spanTreatmentLossTextBox.Text = paymentInfo.spantreatmentloss.ToString(CultureInfo.InvariantCulture);
+            treatmentLossTextBox.Text = paymentInfo.treatmentloss.ToString(CultureInfo.InvariantCulture);
+            treatmentMarginTextBox.Text = paymentInfo.treatmentmargin.ToString(CultureInfo.InvariantCulture);
         }
     }
 }
