@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -133,7 +134,7 @@ namespace TexTricot.Tests
             var second = new FormManager.FormSelectionArgs { entry = new TCBarEntry(TCBarFace.Front, 1) };
             Assert.True(FormManager.Inst.IsFormOpen<ChainlinkDesignForm>(second));
 
-            AnswerNoToTheSavePrompt();
+            AnswerNoToTheNextPrompt();
             NewTricotProject();
 
             Assert.False(FormManager.Inst.IsFormOpen<ChainlinkDesignForm>(second));
@@ -149,7 +150,7 @@ namespace TexTricot.Tests
             NewJacquardProject();
             Assert.True(FormManager.Inst.IsFormOpen<JacquardDesign>());
 
-            AnswerNoToTheSavePrompt();
+            AnswerNoToTheNextPrompt();
             NewJacquardProject();
 
             Assert.True(FormManager.Inst.IsFormOpen<JacquardDesign>());
@@ -181,10 +182,50 @@ namespace TexTricot.Tests
             Assert.Same(front, front.Pane.ActiveContent);
         }
 
+        [Fact]
+        public void Double_clicking_the_tree_opens_the_design_window_of_the_selected_bar()
+        {
+            MainWindowFixture.CloseDesignWindows();
+            ProjectManager.Inst.DestroyProject();
+            NewTricotProject();
+            TreeView tree = Field<TreeView>(mMain, "guidebarTreeView");
+            MethodInfo doubleClick = typeof(Control).GetMethod("OnMouseDoubleClick", Private);
+            var second = new FormManager.FormSelectionArgs { entry = new TCBarEntry(TCBarFace.Front, 1) };
+            Assert.True(ActionManager.Inst.DoAction(AContextChange.TCASelectBar(TCBarFace.Front, 1)));
+            Assert.False(FormManager.Inst.IsFormOpen<ChainlinkDesignForm>(second));
+
+            doubleClick.Invoke(tree, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
+            Assert.True(FormManager.Inst.IsFormOpen<ChainlinkDesignForm>(second));
+
+            // A new jacquard project has no front bar 0 for its selection.
+            AnswerNoToTheNextPrompt();
+            NewJacquardProject();
+            doubleClick.Invoke(tree, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
+        }
+
+        [Fact]
+        public void A_simulation_that_fails_to_start_can_be_started_again()
+        {
+            // The player's folder is there, but not the player.
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Simulation");
+            Directory.CreateDirectory(Path.GetDirectoryName(FileManager.SIM_PROPERTY_PATH));
+            try
+            {
+                AnswerNoToTheNextPrompt();
+                Call(mMain, "simulationToolStripMenuItem_Click", mMain, EventArgs.Empty);
+
+                Assert.Null(Field<System.Diagnostics.Process>(mMain, "simulationProgram"));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
         /// <summary>
-        /// The save prompt is answered No, as the user does.
+        /// The next prompt (the save prompt, a message) is answered No, as the user does.
         /// </summary>
-        private static void AnswerNoToTheSavePrompt()
+        private static void AnswerNoToTheNextPrompt()
         {
             Timer answer = new Timer { Interval = 50 };
             answer.Tick += delegate

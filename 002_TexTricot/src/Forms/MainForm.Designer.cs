@@ -797,7 +797,7 @@ namespace TexTricot.Forms {
             this.Text = "TexDoubleRaschel";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MainForm_KeyDown);
-            this.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.guidebarTreeView_MouseDoubleClick);
+            this.guidebarTreeView.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.guidebarTreeView_MouseDoubleClick);
             this.Resize += new System.EventHandler(this.MainForm_Resize);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();

@@ -128,7 +128,10 @@ namespace TexTricot.Forms {
                 }
             }
             catch (Exception excp) {
-                MessageBox.Show("fail");
+                // A process that did not start is let go, so the next click tries again.
+                simulationProgram.Dispose();
+                simulationProgram = null;
+                MessageBox.Show(excp.Message);
             }
         }
 
@@ -137,6 +140,7 @@ namespace TexTricot.Forms {
         /// </summary>
         private void SimulationProgram_Exited(object sender, EventArgs e) {
             simulationProgram.Exited -= SimulationProgram_Exited;
+            simulationProgram.Dispose();
             simulationProgram = null;
         }
 
@@ -453,14 +457,15 @@ namespace TexTricot.Forms {
         #endregion Guide Bar Setting Event
 
         /// <summary>
-        /// Wired to the form's own MouseDoubleClick. The design form opens only when the selected
-        /// bar is Single.
+        /// Wired to the tree's MouseDoubleClick. The design form opens only when the selected
+        /// bar is Single; a selection that names no bar (a new jacquard project has no front
+        /// bar 0) opens nothing.
         /// </summary>
         private void guidebarTreeView_MouseDoubleClick(object sender, MouseEventArgs e) {
             TCProject prj = ProjectManager.Inst.Project;
             TCContext ctx = ProjectManager.Inst.Context;
 
-            if (ctx.GetSelectedBar(prj).BType == TCBarType.Single) {
+            if (ctx.GetSelectedBar(prj)?.BType == TCBarType.Single) {
                 var selectArgs = new FormManager.FormSelectionArgs();
                 selectArgs.entry = ctx.SelectedEntry;
                 FormManager.Inst.OpenForm<ChainlinkDesignForm>(selectArgs);
