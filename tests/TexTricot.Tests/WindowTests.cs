@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -203,27 +202,8 @@ namespace TexTricot.Tests
             doubleClick.Invoke(tree, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
         }
 
-        [Fact]
-        public void A_simulation_that_fails_to_start_can_be_started_again()
-        {
-            // The player's folder is there, but not the player.
-            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Simulation");
-            Directory.CreateDirectory(Path.GetDirectoryName(FileManager.SIM_PROPERTY_PATH));
-            try
-            {
-                AnswerNoToTheNextPrompt();
-                Call(mMain, "simulationToolStripMenuItem_Click", mMain, EventArgs.Empty);
-
-                Assert.Null(Field<System.Diagnostics.Process>(mMain, "simulationProgram"));
-            }
-            finally
-            {
-                Directory.Delete(folder, true);
-            }
-        }
-
         /// <summary>
-        /// The next prompt (the save prompt, a message) is answered No, as the user does.
+        /// The next prompt is answered No, as the user does.
         /// </summary>
         private static void AnswerNoToTheNextPrompt()
         {

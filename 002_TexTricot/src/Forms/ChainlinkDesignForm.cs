@@ -264,7 +264,7 @@ public class ChainlinkDesignForm : MainDockContent
 			// After every render list change, a snapshot of the panel is written to a per-face
 			// bitmap in the working directory. The bitmap is disposed after saving.
 			Bitmap image = new Bitmap(this.renderPanel.Width, this.renderPanel.Height);
-			this.renderPanel.DrawToBitmap(image, this.renderPanel.Bounds);
+			this.renderPanel.DrawToBitmap(image, new Rectangle(Point.Empty, this.renderPanel.Size));
 			if (this.mBarFace == TCBarFace.TCA_BAR_FFRONT)
 			{
 				image.Save("renderpanel_front.bmp");
@@ -1144,7 +1144,7 @@ public class ChainlinkDesignForm : MainDockContent
 		{
 			if (this.NeedAddViewList(project, this.mBarFace, i))
 			{
-				this.AddItemsToViewList(project, this.mBarFace, i, rowCount);
+				this.AddItemsToViewList(project, this.mBarFace, rowCount, i);
 				// Counts only tricot rows. Virtual selections use this as the row offset, so it
 				// must be reset before rows are rebuilt.
 				this.nNotPileCount++;
@@ -1729,7 +1729,7 @@ public class ChainlinkDesignForm : MainDockContent
 		this.KeyDown += new KeyEventHandler(this.ChainlinkDesignForm_KeyDown);
 		this.KeyUp += new KeyEventHandler(this.ChainlinkDesignForm_KeyUp);
 		this.Leave += new System.EventHandler(this.ChainlinkDesignForm_Leave);
-		this.Resize += new System.EventHandler(this.inputX1TextBox_TextChanged);
+		this.Resize += new System.EventHandler(this.ChainlinkDesignForm_Resize);
 		this.designPanel.ResumeLayout(false);
 		this.panel3.ResumeLayout(false);
 		this.panel3.PerformLayout();

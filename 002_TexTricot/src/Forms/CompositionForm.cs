@@ -448,6 +448,11 @@ namespace TexTricot.Forms
                 // the new figures.
                 UpdateComponent();
             }
+            else
+            {
+                // A rejected edit gives the cell back its stored value.
+                UpdateComponent();
+            }
         }
 
         protected override void Dispose(bool disposing)

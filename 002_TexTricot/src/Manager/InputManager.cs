@@ -19,6 +19,8 @@ namespace TexTricot.Manager
 
         const int WM_KEYDOWN = 0x100;
         const int WM_KEYUP = 0x101;
+        // A key released while Alt is held comes as a system key-up.
+        const int WM_SYSKEYUP = 0x105;
         private Dictionary<Keys, bool> mKeyTable = new Dictionary<Keys, bool>();
 
         private InputManager()
@@ -46,7 +48,7 @@ namespace TexTricot.Manager
                 // focus stays marked pressed.
                 mKeyTable[((Keys)(int)m.WParam)] = true;
             }
-            if (m.Msg == WM_KEYUP)
+            if (m.Msg == WM_KEYUP || m.Msg == WM_SYSKEYUP)
             {
                 mKeyTable[((Keys)(int)m.WParam)] = false;
             }
