@@ -161,7 +161,7 @@ public class Simulation : MonoBehaviour
 
                 for (int i = 0; i < tempBackOctoIndex.Count; i++)
                 {
-                    Optimize_Leg(tempBackOctoIndex[i], BarFace.FaceFront); //Middle Set Height use Front Face Set
+                    Optimize_Leg(tempBackOctoIndex[i], BarFace.FaceBack); //Back legs are meshed like front legs
                 }
 
                 for(int i = 0; i<tempPileOctoIndex.Count; i++)
@@ -296,7 +296,7 @@ public class Simulation : MonoBehaviour
                             //If there are no Octopus Head below the Back Octopus, then create a head for the upper octopus
                             // else just use Octopus Leg Meshing.(Using Optimize Leg)
                             tempBackOcto.Add(curBackOcto);
-                            tempBackOctoIndex.Add(frontOctopusSet.octopusList.IndexOf(curBackOcto)); //for Optimize Leg(add Index of Middle Set)
+                            tempBackOctoIndex.Add(backOctopusSet.octopusList.IndexOf(curBackOcto)); //for Optimize Leg(add Index of Middle Set)
                         }
                     }
                 }

@@ -32,6 +32,13 @@ namespace DoubleRaschel.Tests
                 Assert.Equal(new System.Drawing.Size(width, height), image.Size);
         }
 
+        // A leg rebuilt over a hidden head ends at the depth it starts from.
+        static bool Bridged(Octopus octopus)
+        {
+            Vector3[] vertices = octopus.leg.meshFilter.mesh.vertices;
+            return vertices[0].z == vertices[vertices.Length - 4].z;
+        }
+
         [Fact]
         public void Start_BuildsTheThreeFacesHidesHeadsAndCapturesTheSimulationPicture()
         {
@@ -48,6 +55,12 @@ namespace DoubleRaschel.Tests
             Assert.Equal(8 + 28, Scene.ActiveOctopuses(scene.pile));
             Assert.True(scene.canvas.activeInHierarchy);
             AssertPng(picture, 994, 503);
+
+            // A back bar on the front bar's chain link gets the front's bridging legs.
+            scene.simulation.project.guidebar.backbarList[0].chainlink = 0;
+            scene.simulation.Delete_DR();
+            scene.simulation.Create_DR();
+            Assert.Equal(new[] { 19, 19 }, new[] { Scene.Count(scene.front, Bridged), Scene.Count(scene.back, Bridged) });
         }
 
         [Fact]
