@@ -86,8 +86,8 @@ public class Simulation : MonoBehaviour
     public void Set_Width_Height()
     {
         int courseCount = project.environment.course;
-        // If any count is zero or negative, lcd returns -1, and that -1 carries through into the
-        // grid size.
+        // A count of zero, such as the back and pile repeats of a tricot project, does not
+        // constrain the grid.
         int lcdCount = lcd(project.guidebar.complete_needle_front, project.guidebar.complete_needle_back);
         int integerMultiple = lcd(lcdCount, project.guidebar.complete_needle_pile);
 
@@ -357,13 +357,13 @@ public class Simulation : MonoBehaviour
     #region Algin Method
 
     /// <summary>
-    /// Returns the least common multiple of a and b, or -1 if either is not positive. For example,
-    /// lcd(4, 6) = 24 / 2 = 12. The product a * b is computed before dividing, so large inputs can
-    /// overflow int.
+    /// Returns the least common multiple of a and b, or the larger of the two if either is not
+    /// positive. For example, lcd(4, 6) = 24 / 2 = 12, and lcd(4, 0) = 4. The product a * b is
+    /// computed before dividing, so large inputs can overflow int.
     /// </summary>
     public int lcd(int a, int b) //least common multiple
     {
-        if (a <= 0 || b <= 0) return -1;
+        if (a <= 0 || b <= 0) return Math.Max(a, b);
 
         return a * b / gcd(a, b);
     }

@@ -169,6 +169,7 @@ namespace DoubleRaschel.Tests
         [InlineData(2, 3, 4, 6, MODE.FABRIC, 36)]       // 12..23: x3
         [InlineData(8, 1, 3, 4, MODE.FABRIC, 48)]       // 24..47: x2
         [InlineData(16, 1, 3, 4, MODE.FABRIC, 48)]      // 48 and over: kept
+        [InlineData(2, 0, 0, 4, MODE.DEMENTION_2, 8)]   // tricot: no pile or back repeat
         public void SetWidthHeight_LeastCommonMultipleThenModeRule(int front, int pile, int back, int courses, MODE mode, int expected)
         {
             scene.Start();
