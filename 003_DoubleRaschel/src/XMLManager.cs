@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using DoubleRaschel;
 using System.IO;
+using System.Globalization;
 
 public class XMLManager
 {
@@ -41,9 +42,8 @@ public class XMLManager
 
         project.environment.course = int.Parse(environmentNode.SelectSingleNode("Course").Attributes[0].InnerText); //Course Node
         project.environment.wpi = int.Parse(environmentNode.SelectSingleNode("WPI").Attributes[0].InnerText);
-        // float.Parse uses the current culture, so a decimal separator in the file has to match
-        // the machine's locale.
-        project.environment.cpc = float.Parse(environmentNode.SelectSingleNode("CPC").Attributes[0].InnerText);
+        // Decimals are read with a dot, whatever the machine's locale.
+        project.environment.cpc = float.Parse(environmentNode.SelectSingleNode("CPC").Attributes[0].InnerText, CultureInfo.InvariantCulture);
         project.environment.width = int.Parse(environmentNode.SelectSingleNode("Width").Attributes[0].InnerText);
 
         XmlNodeList yarnNodes = xmlDoc.GetElementsByTagName("yarn"); // Node Search
@@ -58,11 +58,11 @@ public class XMLManager
             yarn.g = int.Parse(rgbNode.Attributes[1].InnerText);
             yarn.b = int.Parse(rgbNode.Attributes[0].InnerText);
 
-            yarn.transparency = float.Parse(yarnNodes[i].SelectSingleNode("transparency").InnerText);
+            yarn.transparency = float.Parse(yarnNodes[i].SelectSingleNode("transparency").InnerText, CultureInfo.InvariantCulture);
             yarn.thinkness = int.Parse(yarnNodes[i].SelectSingleNode("thickness").InnerText);
             yarn.filaments = int.Parse(yarnNodes[i].SelectSingleNode("filaments").InnerText);
             yarn.contraction = int.Parse(yarnNodes[i].SelectSingleNode("contraction").InnerText);
-            yarn.reflection = float.Parse(yarnNodes[i].SelectSingleNode("reflection").InnerText);
+            yarn.reflection = float.Parse(yarnNodes[i].SelectSingleNode("reflection").InnerText, CultureInfo.InvariantCulture);
 
             yarn.Set_YarnMaterial(yarnNodes[i].SelectSingleNode("material").InnerText);
             yarn.Set_YarnType(yarnNodes[i].SelectSingleNode("type").InnerText);

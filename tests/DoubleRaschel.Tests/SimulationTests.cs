@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using DoubleRaschel;
 using DoubleRaschel.Player;
 using UnityEngine;
@@ -66,7 +68,11 @@ namespace DoubleRaschel.Tests
         [Fact]
         public void XMLManager_ReadsTheSampleByAttributePosition()
         {
-            scene.Start();
+            // The file's decimals carry a dot on a machine whose locale writes a comma.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try { scene.Start(); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
             Project project = scene.simulation.project;
 
             Assert.Equal(ProjectType.ProjectDoubleRaschel, project.environment.type);
@@ -74,6 +80,7 @@ namespace DoubleRaschel.Tests
             Assert.Equal(20f, project.environment.cpc);
             Yarn yarn = project.yarns.yarnList[0];
             Assert.Equal(new[] { 200, 40, 40 }, new[] { yarn.r, yarn.g, yarn.b });
+            Assert.Equal(0.5f, yarn.reflection);
             Assert.Equal(3, project.yarns.yarnList.Count);
             Assert.Equal(new[] { 2, 1, 2 }, new[] { project.guidebar.complete_needle_front, project.guidebar.complete_needle_pile, project.guidebar.complete_needle_back });
             Assert.Equal(new[] { 0 }, project.guidebar.frontbarList.ConvertAll(bar => bar.index));
