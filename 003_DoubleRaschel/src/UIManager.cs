@@ -317,6 +317,7 @@ public class UIManager : MonoBehaviour
         mainCam.orthographic = true;
         mainCam.orthographicSize = 6;
         mainCam.transform.position = new Vector3(Simulation.MAX_LENGTH_X * -0.5f, Simulation.MAX_LENGTH_Y * 0.5f, -10);
+        mainCam.transform.rotation = Quaternion.Euler(Vector3.zero);
         obj.transform.rotation = Quaternion.Euler(Vector3.zero);
 
         toggle_Face[0].isOn = true;

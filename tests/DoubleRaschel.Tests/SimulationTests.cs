@@ -126,6 +126,8 @@ namespace DoubleRaschel.Tests
             Play(key);
             Assert.Equal(new Vector3(x, 4, z).ToString(), scene.camera.transform.position.ToString());
             Assert.Equal(yaw, scene.camera.transform.rotation.eulerAngles.y, 3);
+            Play("2d");
+            Assert.Equal(0f, scene.camera.transform.rotation.eulerAngles.y, 3);
         }
 
         [Fact]
