@@ -280,7 +280,7 @@ public class UIManager : MonoBehaviour
 
     public void Button_Screenshot()
     {
-        StartCoroutine(Capture(new Rect(0, 0, 1280, 720), 1280, 720, 0, 0, Application.dataPath + "/ScreenShot", "/SavedScreen_"+ DateTime.Now.ToString("yyMMddHHmmss")+ ".Png"));
+        StartCoroutine(Capture(new Rect(0, 0, Screen.width, Screen.height), Screen.width, Screen.height, 0, 0, Application.dataPath + "/ScreenShot", "/SavedScreen_"+ DateTime.Now.ToString("yyMMddHHmmss")+ ".Png"));
     }
 
     /// <summary>
@@ -296,6 +296,7 @@ public class UIManager : MonoBehaviour
         screenCap.ReadPixels(rect, 0, 0);
         screenCap.Apply();
         byte[] bytes = screenCap.EncodeToPNG();
+        Destroy(screenCap);
         var sDirPath = path;
         DirectoryInfo di = new DirectoryInfo(sDirPath);
         if (di.Exists == false)

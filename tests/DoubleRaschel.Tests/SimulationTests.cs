@@ -165,9 +165,10 @@ namespace DoubleRaschel.Tests
             string folder = Path.Combine(Scene.DataPath, "ScreenShot");
             if (Directory.Exists(folder))
                 Directory.Delete(folder, true);
+            Screen.SetResolution(1600, 900, false);
             Play("screenshot");
 
-            Assert.Single(Directory.GetFiles(folder, "SavedScreen_*.Png"));
+            AssertPng(Assert.Single(Directory.GetFiles(folder, "SavedScreen_*.Png")), 1600, 900);
             Assert.True(scene.canvas.activeInHierarchy);
         }
 
