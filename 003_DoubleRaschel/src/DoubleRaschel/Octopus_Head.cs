@@ -17,7 +17,7 @@ namespace DoubleRaschel
         Vector3[] lerpPosition = new Vector3[4];
 
         /// <summary>
-        /// With NO_HEAD, the mesh and colour are left untouched. A reused head keeps its old mesh.
+        /// With NO_HEAD, the mesh and colour are left untouched, so a reused head keeps its old mesh.
         /// </summary>
         public void Initialize(Vector3 startPos, HEAD_TYPE _type, Yarn _yarn)
         {
@@ -25,6 +25,8 @@ namespace DoubleRaschel
             {
                 yarn = _yarn;
                 SetData(startPos, _type);
+                if (meshFilter.mesh != null)
+                    Destroy(meshFilter.mesh);
                 meshFilter.mesh = CreateMesh();
 
                 // Round-tripping through a string means each channel must print as 0..255, or

@@ -51,9 +51,9 @@ namespace DoubleRaschel
             Vector3 start_pos = Vector3.zero;
             Vector3 end_pos = Vector3.zero;
 
-            // The start cap winding is reversed compared with the head, so the leg cap faces
-            // outward from the start.
-            ints.AddRange(new[] { 0, 2, 3, 3, 1, 0 });
+            // The start cap winds opposite to the end cap, as the head's does, so both caps face
+            // outward.
+            ints.AddRange(new[] { 2, 1, 0, 0, 3, 2 });
 
             for (int i = 0; i < numPoints; i++)
             {
