@@ -1,9 +1,15 @@
+using System;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using TCClr.Action;
 using TCClr.Data;
 using TCClr.Manager;
+using TexTricot.Forms;
 using TexTricot.Manager;
 using Xunit;
 
@@ -82,6 +88,55 @@ namespace TexTricot.Tests
                 // The title, and below it the bar table.
                 Assert.True(HasInk(page, 10, 40));
                 Assert.True(HasInk(page, 90, 200));
+            }
+        }
+
+        [Fact]
+        public void The_preview_sheet_reads_every_label_and_lists_each_bar_once()
+        {
+            ActionManager.Inst.DoAction(AGuideChange.TCAAddBar(TCBarFace.Front, 0, TCBarType.Single));
+            ActionManager.Inst.DoAction(AGuideChange.TCAAddBar(TCBarFace.Front, 1, TCBarType.Single));
+            // One label file with the landscape section before the sheet's own, read as the
+            // program reads it from bin/Debug: ../../Resources/English.TDW.
+            string dir = Path.Combine(Path.GetTempPath(), "textricot-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "bin", "Debug"));
+            Directory.CreateDirectory(Path.Combine(dir, "Resources"));
+            StringBuilder labels = new StringBuilder("[Print_landscape]\nCount=45\n");
+            for (int i = 0; i < 45; ++i)
+            {
+                labels.Append(i + "=Landscape " + i + "\n");
+            }
+            labels.Append("[HiddenPrintData]\nCount=29\n");
+            for (int i = 0; i < 29; ++i)
+            {
+                labels.Append(i + "=Label " + i + "\n");
+            }
+            File.WriteAllText(Path.Combine(dir, "Resources", "English.TDW"), labels.ToString());
+            string workDir = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Path.Combine(dir, "bin", "Debug");
+            try
+            {
+                using (PreviewForm form = new PreviewForm(1))
+                using (Bitmap page = new Bitmap(827, 1169))
+                using (Graphics graphics = Graphics.FromImage(page))
+                {
+                    // Previewed, then printed: the sheet is drawn twice.
+                    MethodInfo printPage = typeof(PreviewForm).GetMethod("simplePrintDocument_PrintPage", BindingFlags.NonPublic | BindingFlags.Instance);
+                    for (int n = 0; n < 2; ++n)
+                    {
+                        printPage.Invoke(form, new object[] { null, new PrintPageEventArgs(graphics, new Rectangle(40, 40, 747, 1089), new Rectangle(0, 0, 827, 1169), null) });
+                    }
+
+                    Func<string, string> text = name => ((TextBox)typeof(PreviewForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text;
+                    Assert.Equal(new[] { "Label 24", "Label 26", "Label 27" }, new[] { text("txtBoxName"), text("txtBoxDate"), text("txtBoxBar") });
+                    Assert.Equal(2, Regex.Matches(text("txtBoxGBCourse"), "COS").Count);
+                    Assert.Equal(2, Regex.Matches(text("txtBoxArrGB"), "START").Count);
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = workDir;
+                Directory.Delete(dir, true);
             }
         }
 

@@ -442,7 +442,7 @@ namespace TexTricot.Forms
                 st.Read();
                 if (j > 9)
                 {
-                    st.BaseStream.Position = st.Read();
+                    st.Read();
                 }
                 // A null slot still consumes its line, which keeps every later entry aligned with
                 // its array index; removing a null shifts all following labels by one box.
@@ -500,6 +500,10 @@ namespace TexTricot.Forms
             // Stays 0 in this method, so each front bar's yarn always comes from its first thread
             // info.
             int nThreadInfoIndex = 0; // Every Bar has 2 thread infos, but User will be able to change.
+            // MakeGBCourse and MakeArrayGB append a line per bar, so both boxes start empty on
+            // every paint.
+            txtBoxGBCourse.Text = "";
+            txtBoxArrGB.Text = "";
             // Numbering runs on across faces: with 2 front, 1 pile and 2 back bars the rows are
             // GB1(F), GB2(F), GB3(P), GB4(B), GB5(B).
             for (int i = 0; i < nBarCountOnFront; i++)
@@ -615,8 +619,8 @@ namespace TexTricot.Forms
             }
             // The total comes from the environment's Course, not from the chainlink's CourseCount.
             gbCourseString.AppendLine("= " + environment.Course.ToString() + " COS");
-            // Appends to the box, so each call adds one line; the box is emptied only by
-            // InitializeData.
+            // Appends to the box, so each call adds one line; the box is emptied by InitializeData
+            // and at the start of each paint.
             this.txtBoxGBCourse.Text += gbCourseString.ToString();
         }
         /// <summary>
@@ -667,8 +671,8 @@ namespace TexTricot.Forms
             }
             // Every line ends with the bar's start point, Full bars included.
             arrayString.AppendLine("START = " + bar.StartPoint.ToString());
-            // Appends to the box, so each call adds one line; the box is emptied only by
-            // InitializeData.
+            // Appends to the box, so each call adds one line; the box is emptied by InitializeData
+            // and at the start of each paint.
             this.txtBoxArrGB.Text += arrayString.ToString();
         }
 
@@ -742,7 +746,7 @@ namespace TexTricot.Forms
                 st.Read();
                 if (j > 9)
                 {
-                    st.BaseStream.Position = st.Read();
+                    st.Read();
                 }
                 if (TBArray[j] != null)
                 {
