@@ -336,13 +336,13 @@ namespace TexTricot.Forms
             {
                 // The panel is rendered to a bitmap at its pixel size and drawn at the graphics
                 // origin without scaling.
-                Bitmap img = new Bitmap(panelLandscape.Width, panelLandscape.Height);
+                using Bitmap img = new Bitmap(panelLandscape.Width, panelLandscape.Height);
                 panelLandscape.DrawToBitmap(img, new Rectangle(0, 0, img.Width, img.Height));
                 e.Graphics.DrawImage(img, 0, 0, img.Width, img.Height);
             }
             else
             {
-                Bitmap img = new Bitmap(panelSimple.Width, panelSimple.Height);
+                using Bitmap img = new Bitmap(panelSimple.Width, panelSimple.Height);
                 panelSimple.DrawToBitmap(img, new Rectangle(0, 0, img.Width, img.Height));
                 e.Graphics.DrawImage(img, 0, 0, img.Width, img.Height);
 
@@ -375,9 +375,10 @@ namespace TexTricot.Forms
             Point RightBottomLocation = new Point(LeftTopLocation.X + this.printPreviewControl1.Size.Width
                                                 , LeftTopLocation.Y + this.printPreviewControl1.Size.Height);
             //When the mouse cursor in the printPreviewControl1
-            if (MousePosition.X > LeftTopLocation.X && MousePosition.X < RightBottomLocation.X)
+            Point mousePosition = PointToClient(MousePosition);
+            if (mousePosition.X > LeftTopLocation.X && mousePosition.X < RightBottomLocation.X)
             {
-                if (MousePosition.Y > LeftTopLocation.Y && MousePosition.Y < RightBottomLocation.Y)
+                if (mousePosition.Y > LeftTopLocation.Y && mousePosition.Y < RightBottomLocation.Y)
                 {
                     this.Cursor = Cursors.Hand;
                 }
@@ -398,7 +399,7 @@ namespace TexTricot.Forms
             // The path is relative to the process working directory, not to the executable, and
             // Encoding.Default is the system ANSI code page, so the file must be saved in that
             // code page for the labels to read correctly.
-            StreamReader st = new StreamReader(@"../../Resources/" + FilePath + ".TDW", System.Text.Encoding.Default);
+            using StreamReader st = new StreamReader(@"../../Resources/" + FilePath + ".TDW", System.Text.Encoding.Default);
             TextBox[] TBArray = { txtBoxTitle,//0
                             txtBoxIDX,//1
                             txtBoxSPEC,//2
@@ -421,7 +422,7 @@ namespace TexTricot.Forms
                             txtBoxZoom,//19
                             txtBoxNote,//20
                             txtBoxMaker,//21
-                            txtBoxCode,//22
+                            textBoxYarnCode,//22
                             txtBoxFabric,//23
                             txtBoxName,//24
                             txtBoxCode,//25
@@ -685,7 +686,7 @@ namespace TexTricot.Forms
             string FilePath = "Korean";
             // The path is relative to the process working directory, and the file must be saved in
             // the system ANSI code page for the labels to decode correctly.
-            StreamReader st = new StreamReader(@"../../Resources/" + FilePath + ".TDW", System.Text.Encoding.Default); //set default 
+            using StreamReader st = new StreamReader(@"../../Resources/" + FilePath + ".TDW", System.Text.Encoding.Default); //set default 
             TextBox[] TBArray = { landscapeTitletxtBox,//0
                             landscapeProducttxtBox,//1
                             landscapeTesttxtBox,//2
@@ -702,7 +703,7 @@ namespace TexTricot.Forms
                             landscapeMachinetxtBox,//13
                             landscapeGreyWidthtxtBox,//14
                             landscapeRPMtxtBox,//15
-                            landscapeCourseDentxtBox,//16
+                            landscapeDensitytxtBox,//16
                             landscapeWeight_1txtBox,//17
                             landscapeCutYardtxtBox,//18
                             landscapeTotalWeighttxtBox,//19
@@ -717,14 +718,14 @@ namespace TexTricot.Forms
                             landscapeMemotxtBox,//28
                             landscapeBarRatiotxtBox,//29
                             landscapeBAR_1txtBox,//30
-                            landscapeCourseDensity_1txtBox,//31
+                            landscapeCourseDentxtBox,//31
                             landscapeRACKtxtBox,//32
                             landscapeTotalLinetxtBox,//33
                             landscapeDENIERtxtBox,//34
                             landscapeBARbyWeighttxtBox,//35
                             landscapeHorntxtBox,//36
                             landscapeRequiretxtBox,//37
-                            landscapeDailyProdtxtBox,//38
+                            landscapeDailytxtBox,//38
                             landscapeRPM_1txtBox,//39
                             landscapeCourseDensity_1txtBox,//40
                             landscapeWeavingTimetxtBox,//41
