@@ -246,39 +246,41 @@ namespace TexTricot.Manager
             e.Graphics.DrawString("BACK DESIGNE", normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), (float)normalFont.Height), farAlighmentFormat);
             line += normalFont.Height + smallSpace;
 
+            int imageBottom = line;
             try
             {
-                Image frontImage = Image.FromFile("renderpanel_front.bmp");
+                using Image frontImage = Image.FromFile("renderpanel_front.bmp");
                 // Image is scaled to half the content width with its aspect ratio kept; a 400 by
                 // 200 bitmap in 380 width prints 190 by 95.
                 RectangleF frontRectangle = new RectangleF(leftMargin, line, PageContentWidth(e) / 2, PageContentWidth(e) / 2 * frontImage.Height / frontImage.Width);
                 e.Graphics.DrawImage(frontImage, frontRectangle);
+                imageBottom = line + (int)frontRectangle.Height + bigSpace;
             }
             catch (Exception ex)
             {
                 //Front DrawString은 여기서 해주면 이미지 사이즈가 작을 때 쓸모없는 여백이 생기게 된다.
             }
 
-            // The back image advances the line by its own height only, so a front image taller
-            // than the back one may overlap the next text.
+            // The line moves below the taller of the two images that loaded.
             try
             {
-                Image BackImage = Image.FromFile("renderpanel_back.bmp");
+                using Image BackImage = Image.FromFile("renderpanel_back.bmp");
                 RectangleF BackRectangle = new RectangleF(leftMargin + PageContentWidth(e) / 2, line, PageContentWidth(e) / 2, PageContentWidth(e) / 2 * BackImage.Height / BackImage.Width);
                 e.Graphics.DrawImage(BackImage, BackRectangle);
-                line += (int)BackRectangle.Height + bigSpace;
+                imageBottom = Math.Max(imageBottom, line + (int)BackRectangle.Height + bigSpace);
             }
             catch (Exception ex)
             {
                 //Back DrawString은 여기서 해주면 이미지 사이즈가 작을 때 쓸모없는 여백이 생기게 된다.(의미 없는 위치일 수 있다.)
             }
+            line = imageBottom;
 
             e.Graphics.DrawString("SIMULATION", normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), (float)normalFont.Height), nearAlighmentFormat);
             line += normalFont.Height + smallSpace;
 
             try
             {
-                Image simImage = Image.FromFile(FileManager.SIM_IMAGE_PATH);
+                using Image simImage = Image.FromFile(FileManager.SIM_IMAGE_PATH);
                 RectangleF rectangle = new RectangleF(leftMargin, line, PageContentWidth(e) / 2, PageContentWidth(e) / 2 * simImage.Height / simImage.Width);
                 e.Graphics.DrawImage(simImage, rectangle);
                 line += (int)rectangle.Height + bigSpace;
