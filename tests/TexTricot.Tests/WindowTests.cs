@@ -179,6 +179,8 @@ namespace TexTricot.Tests
             Call(mMain, "guidebarTreeView_AfterSelect", tree, new TreeViewEventArgs(gb1));
 
             Assert.Same(front, front.Pane.ActiveContent);
+            // The Back window keeps its own bar.
+            Assert.Equal(TCBarFace.Back, Field<TCBarEntry>(back, "mSelectEntry").Face);
         }
 
         [Fact]
