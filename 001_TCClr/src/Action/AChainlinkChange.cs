@@ -37,7 +37,7 @@ public class AChainlinkChange : IAction
 
 	public int AutoCalcMode;
 
-	public int prevInt;
+	public int prevAutoCalcMode;
 
 	public string prevELString;
 
@@ -93,12 +93,12 @@ public class AChainlinkChange : IAction
 		return change;
 	}
 
-	public static AChainlinkChange TCASetSetting(int chainlinkIndex, int courseindex, TCCourseSetting setting)
+	public static AChainlinkChange TCASetSetting(int chainlinkIndex, int courseIndex, TCCourseSetting setting)
 	{
 		AChainlinkChange change = new AChainlinkChange(ChainlinkChangeType.SettingSet);
 		change.IsSetByGroup = false;
 		change.ChainIndex = chainlinkIndex;
-		change.CourseIndex = courseindex;
+		change.CourseIndex = courseIndex;
 		change.Setting = setting;
 		return change;
 	}
@@ -174,7 +174,7 @@ public class AChainlinkChange : IAction
 			chainlink.ELString = IsSetByText ? LappingText : string.Empty;
 			break;
 		case ChainlinkChangeType.AutoCalcModeSet:
-			prevInt = chainlink.AutoCalcMode;
+			prevAutoCalcMode = chainlink.AutoCalcMode;
 			chainlink.AutoCalcMode = AutoCalcMode;
 			break;
 		case ChainlinkChangeType.SettingSet:
@@ -253,16 +253,14 @@ public class AChainlinkChange : IAction
 				// null.
 				foreach (int key in prevLappings.Keys)
 				{
-					TCCourseLapping value = prevLappings[key];
-					chainlink.SetLapping(key, value);
+					chainlink.SetLapping(key, prevLappings[key]);
 				}
 			}
 			else if (IsSetByText)
 			{
 				foreach (int key in prevLappings.Keys)
 				{
-					TCCourseLapping value = prevLappings[key];
-					chainlink.SetLapping(key, value);
+					chainlink.SetLapping(key, prevLappings[key]);
 				}
 			}
 			else
@@ -276,15 +274,14 @@ public class AChainlinkChange : IAction
 			chainlink.ELString = prevELString;
 			break;
 		case ChainlinkChangeType.AutoCalcModeSet:
-			chainlink.AutoCalcMode = prevInt;
+			chainlink.AutoCalcMode = prevAutoCalcMode;
 			break;
 		case ChainlinkChangeType.SettingSet:
 			if (IsSetByGroup)
 			{
 				foreach (int key in prevSettings.Keys)
 				{
-					TCCourseSetting value = prevSettings[key];
-					chainlink.SetSetting(key, value);
+					chainlink.SetSetting(key, prevSettings[key]);
 				}
 			}
 			else
@@ -299,11 +296,6 @@ public class AChainlinkChange : IAction
 
 	private TCChainlink GetTargetChainlink(TCProject project)
 	{
-		TCChainlink chainlink = project.Chainlinks.GetChainlink(ChainIndex);
-		if (chainlink == null)
-		{
-			return null;
-		}
-		return chainlink;
+		return project.Chainlinks.GetChainlink(ChainIndex);
 	}
 }
