@@ -33,7 +33,7 @@ public partial class TCChainlink
 	/// </summary>
 	public double GetB2(int wpi, double cpc)
 	{
-		double ratio = 25.4 / (double)wpi / (10.0 / cpc);
+		double ratio = 25.4 / wpi / (10.0 / cpc);
 		return ratio * ratio;
 	}
 }

@@ -6,12 +6,12 @@ using TCCore;
 
 namespace TCClr.Data;
 
+/// <summary>
+/// Wraps one native chain link. The course list sits 24 bytes into the native record, auto-calc
+/// mode at 36, and the per-course default list at 40.
+/// </summary>
 public partial class TCChainlink : IDisposable
 {
-	/// <summary>
-	/// Wraps one native chain link. The course list sits 24 bytes into the native record, auto-calc
-	/// mode at 36, and the per-course default list at 40.
-	/// </summary>
 	private TCProject mProject;
 
 	private readonly NativeChainlinkHandle mChainPtr;
@@ -157,7 +157,7 @@ public partial class TCChainlink : IDisposable
 	public double GetGPerYard(double denier, int multi, double cpc, int wpi, int length_method, int total)
 	{
 		// Denier is grams per 9000 m, so 9.14 m × 100 ends × 40 denier / 9000 ≈ 4.06 g.
-		return GetMPerYard(denier, multi, cpc, wpi, length_method) * (double)total * denier / 9000.0;
+		return GetMPerYard(denier, multi, cpc, wpi, length_method) * total * denier / 9000.0;
 	}
 
 	public unsafe double DefaultLengthPer480Course(double denier, int multi, double cpc, int wpi, int length_method)
@@ -166,9 +166,8 @@ public partial class TCChainlink : IDisposable
 		{
 			return 0.0;
 		}
-		int i;
+		int i = 0;
 		double sum = 0.0;
-		i = 0;
 		if (0 < (int)Module1.aem((std.gv*)((IntPtr)mChainPtr.op_MemberSelection() + 24)))
 		{
 			do
@@ -179,7 +178,7 @@ public partial class TCChainlink : IDisposable
 			while (i < (int)Module1.aem((std.gv*)((IntPtr)mChainPtr.op_MemberSelection() + 24)));
 		}
 		// The mean per-course length is scaled to 480 courses.
-		return sum / (double)(int)Module1.aem((std.gv*)((IntPtr)mChainPtr.op_MemberSelection() + 24)) * 480.0;
+		return sum / (int)Module1.aem((std.gv*)((IntPtr)mChainPtr.op_MemberSelection() + 24)) * 480.0;
 	}
 
 	public unsafe double LengthPer480Course()
@@ -188,29 +187,28 @@ public partial class TCChainlink : IDisposable
 		{
 			return 0.0;
 		}
-		int i;
+		int i = 0;
 		double sum = 0.0;
-		i = 0;
 		if (0 < (int)Module1.aem((std.gv*)((IntPtr)mChainPtr.op_MemberSelection() + 24)))
 		{
 			do
 			{
 				TCCourseSetting setting = GetSetting(i);
-				sum = (double)setting.MMRack + sum;
+				sum = setting.MMRack + sum;
 				i = i + 1;
 			}
 			while (i < (int)Module1.aem((std.gv*)((IntPtr)mChainPtr.op_MemberSelection() + 24)));
 		}
 		// This returns the mean MMRack per course and is not multiplied by 480, unlike the
 		// default-length path.
-		return sum / (double)(int)Module1.aem((std.gv*)((IntPtr)mChainPtr.op_MemberSelection() + 24));
+		return sum / (int)Module1.aem((std.gv*)((IntPtr)mChainPtr.op_MemberSelection() + 24));
 	}
 
 	public double DefaultLength(int i, double denier, int multi, double cpc, int wpi, int length_method)
 	{
 		double yarnFactor;
 		double courseSpacing = 10.0 / cpc;
-		double wireSpacing = 25.4 / (double)wpi;
+		double wireSpacing = 25.4 / wpi;
 		TCCourseLapping lapping = GetLapping(i);
 		// Index i + 1 wraps, so the last course pairs with the first.
 		TCCourseLapping nextLapping = GetLapping(i + 1);

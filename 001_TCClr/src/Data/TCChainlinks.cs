@@ -37,9 +37,8 @@ public class TCChainlinks
 		return null;
 	}
 
-	public unsafe TCChainlink GetInvertChainlink(int index)
+	public TCChainlink GetInvertChainlink(int index)
 	{
-		mProject.GetProjectPtr();
 		TCChainlink chainlink = new TCChainlink(mProject);
 		// This builds the inverted view of the chain link at the given index. The index is not
 		// range-checked here, unlike GetChainlink.
@@ -54,9 +53,8 @@ public class TCChainlinks
 
 	public unsafe int AddChainlink()
 	{
-		int chainlinkCount = ChainlinkCount;
 		// Adding at the current count puts the new chain link at the end.
-		return Module1.afe(Module1.adz(mProject.GetProjectPtr()), chainlinkCount);
+		return Module1.afe(Module1.adz(mProject.GetProjectPtr()), ChainlinkCount);
 	}
 
 	public unsafe void RemoveChainlink(int index)

@@ -61,8 +61,7 @@ public class TCYarn : IDisposable
 		{
 			// This returns a copy, so changing it does not change the yarn until the copy is
 			// written back with ToUnManagedColor.
-			TCYarnColor result = new TCYarnColor((TCCore.YarnColor*)((IntPtr)mYarnPtr.op_MemberSelection() + 80));
-			return result;
+			return new TCYarnColor((TCCore.YarnColor*)((IntPtr)mYarnPtr.op_MemberSelection() + 80));
 		}
 	}
 

@@ -17,9 +17,6 @@ public struct TCYarnColor
 	public unsafe TCYarnColor(YarnColor* color)
 	{
 		mState = TCYarnColorState.RGB;
-		Color white = Color.White;
-		mRGB = white;
-		mState = TCYarnColorState.RGB;
 		mRGB = Color.FromArgb(*(int*)color, *(int*)((IntPtr)color + 4), *(int*)((IntPtr)color + 8));
 	}
 
@@ -31,9 +28,9 @@ public struct TCYarnColor
 	{
 		// The native struct is reset first, then the RGB values are written over it.
 		Module1.agy(a);
-		*(int*)a = (int)mRGB.R;
-		*(int*)((IntPtr)a + 4) = (int)mRGB.G;
-		*(int*)((IntPtr)a + 8) = (int)mRGB.B;
+		*(int*)a = mRGB.R;
+		*(int*)((IntPtr)a + 4) = mRGB.G;
+		*(int*)((IntPtr)a + 8) = mRGB.B;
 		return a;
 	}
 

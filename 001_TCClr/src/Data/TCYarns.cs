@@ -50,9 +50,8 @@ public class TCYarns
 
 	public unsafe int AddYarn()
 	{
-		int yarnCount = YarnCount;
 		// Adding at the current count puts the new yarn at the end.
-		return Module1.ahd(Module1.aea(mProject.GetProjectPtr()), yarnCount);
+		return Module1.ahd(Module1.aea(mProject.GetProjectPtr()), YarnCount);
 	}
 
 	public unsafe void RemoveYarn(int index)
