@@ -2,9 +2,7 @@ using TCClr.Data;
 using TCClr.Manager;
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using TexTricotControls.Forms;
 using TexTricot.Manager;
 
 namespace TexTricot.Forms

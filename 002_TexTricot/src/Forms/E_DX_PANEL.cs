@@ -1,8 +1,3 @@
-using System;
-using System.Windows.Forms;
-
-using Action = TCClr.Action;
-
 namespace TexTricot.Forms
 {
     /// <summary>

@@ -9,7 +9,6 @@ using TCClr.Action;
 using TCClr.Data;
 using TCClr.Manager;
 using TexTricot.Manager;
-using Screen = System.Windows.Forms.Screen;
 
 #endregion
 
