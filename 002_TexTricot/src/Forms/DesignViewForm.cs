@@ -32,7 +32,7 @@ namespace TexTricot.Forms
             this.scrollBar_Update();
 
             ProjectManager.Inst.Project.Chainlinks.SetInvertAllchainlink();
-            this.MouseWheel += new MouseEventHandler(ChainlinkDesignForm_MouseWheel);
+            this.MouseWheel += new MouseEventHandler(DesignViewForm_MouseWheel);
         }
 
         private void renderPanel_ViewChanged()
@@ -123,7 +123,7 @@ namespace TexTricot.Forms
             return true;
         }
 
-        private void ChainlinkDesignForm_MouseWheel(object sender, MouseEventArgs e)
+        private void DesignViewForm_MouseWheel(object sender, MouseEventArgs e)
         {
             // MouseWheel gives form-client coordinates. Panel edges count as inside.
             if (!IsPointInRenderPanel(e.X, e.Y)) return;
