@@ -168,8 +168,8 @@ namespace TexTricot.Tests
             Call(dialog, "Create_Button_Click", dialog, EventArgs.Empty);
             dialog.Dispose();
             var windows = Application.OpenForms.OfType<ChainlinkDesignForm>().ToList();
-            ChainlinkDesignForm front = windows.Single(form => form.mBarFace == TCBarFace.Front);
-            ChainlinkDesignForm back = windows.Single(form => form.mBarFace == TCBarFace.Back);
+            ChainlinkDesignForm front = windows.Single(form => form.BarFace == TCBarFace.Front);
+            ChainlinkDesignForm back = windows.Single(form => form.BarFace == TCBarFace.Back);
             Assert.Same(back, back.Pane.ActiveContent);
 
             // GB1 Front, as the user clicks it in the tree.

@@ -77,7 +77,7 @@ public class ChainlinkDesignForm : MainDockContent
 		}
 	}
 
-	public TCBarFace mBarFace { get; set; }
+	public TCBarFace BarFace { get; set; }
 
 	public int InputFocusY
 	{
@@ -106,11 +106,11 @@ public class ChainlinkDesignForm : MainDockContent
 
 	public ChainlinkDesignForm(TCBarEntry entry)
 	{
-		this.mBarFace = entry.Face;
+		this.BarFace = entry.Face;
 		// mSelectEntry is a value type, so it can be set before the controls exist.
 		// UpdateComponentInputMenu later replaces it with the context's selection when that
 		// belongs to this form.
-		this.mSelectEntry.Face = this.mBarFace;
+		this.mSelectEntry.Face = this.BarFace;
 		this.mSelectEntry.Index = 0;
 		this.InitializeComponent();
 		this.InitializeComponent2();
@@ -200,16 +200,16 @@ public class ChainlinkDesignForm : MainDockContent
 			// A selection on another face is ignored, except for virtual bars that belong to this
 			// form. Even virtual indexes go to the front form and odd ones to the back form, as in
 			// UpdateComponentViewList.
-			if (this.mBarFace != ProjectManager.Inst.Context.SelectedEntry.Face)
+			if (this.BarFace != ProjectManager.Inst.Context.SelectedEntry.Face)
 			{
 				TCBarEntry selectedEntry = ProjectManager.Inst.Context.SelectedEntry;
 				if (selectedEntry.Face == TCBarFace.TCA_BAR_FVIRTUAL)
 				{
-					if (this.mBarFace == TCBarFace.TCA_BAR_FFRONT && selectedEntry.Index % 2 == 1)
+					if (this.BarFace == TCBarFace.TCA_BAR_FFRONT && selectedEntry.Index % 2 == 1)
 					{
 						return;
 					}
-					if (this.mBarFace == TCBarFace.TCA_BAR_FBACK && selectedEntry.Index % 2 == 0)
+					if (this.BarFace == TCBarFace.TCA_BAR_FBACK && selectedEntry.Index % 2 == 0)
 					{
 						return;
 					}
@@ -265,7 +265,7 @@ public class ChainlinkDesignForm : MainDockContent
 			// bitmap in the working directory. The bitmap is disposed after saving.
 			Bitmap image = new Bitmap(this.renderPanel.Width, this.renderPanel.Height);
 			this.renderPanel.DrawToBitmap(image, new Rectangle(Point.Empty, this.renderPanel.Size));
-			if (this.mBarFace == TCBarFace.TCA_BAR_FFRONT)
+			if (this.BarFace == TCBarFace.TCA_BAR_FFRONT)
 			{
 				image.Save("renderpanel_front.bmp");
 			}
@@ -1087,7 +1087,7 @@ public class ChainlinkDesignForm : MainDockContent
 		// The form follows the global context selection, not the entry passed in at
 		// construction, while the selection belongs to this form as in the context listener.
 		TCBarEntry selectedEntry = ProjectManager.Inst.Context.SelectedEntry;
-		if (selectedEntry.Face == this.mBarFace || (selectedEntry.Face == TCBarFace.TCA_BAR_FVIRTUAL && selectedEntry.Index % 2 == (this.mBarFace == TCBarFace.TCA_BAR_FFRONT ? 0 : 1)))
+		if (selectedEntry.Face == this.BarFace || (selectedEntry.Face == TCBarFace.TCA_BAR_FVIRTUAL && selectedEntry.Index % 2 == (this.BarFace == TCBarFace.TCA_BAR_FFRONT ? 0 : 1)))
 		{
 			this.mSelectEntry = selectedEntry;
 		}
@@ -1132,19 +1132,19 @@ public class ChainlinkDesignForm : MainDockContent
 		this.nNotPileCount = 0;
 
 		int barCount = 0;
-		if (this.mBarFace == TCBarFace.TCA_BAR_FFRONT)
+		if (this.BarFace == TCBarFace.TCA_BAR_FFRONT)
 		{
 			barCount = guideBars.FrontBarCount;
 		}
-		else if (this.mBarFace == TCBarFace.TCA_BAR_FBACK)
+		else if (this.BarFace == TCBarFace.TCA_BAR_FBACK)
 		{
 			barCount = guideBars.BackBarCount;
 		}
 		for (int i = 0; i < barCount; i++)
 		{
-			if (this.NeedAddViewList(project, this.mBarFace, i))
+			if (this.NeedAddViewList(project, this.BarFace, i))
 			{
-				this.AddItemsToViewList(project, this.mBarFace, rowCount, i);
+				this.AddItemsToViewList(project, this.BarFace, rowCount, i);
 				// Counts only tricot rows. Virtual selections use this as the row offset, so it
 				// must be reset before rows are rebuilt.
 				this.nNotPileCount++;
@@ -1158,7 +1158,7 @@ public class ChainlinkDesignForm : MainDockContent
 			// Pile bars are counted for both faces together, so each face gets half of them.
 			int pileCount = project.GuideBars.PileBarCount / 2;
 			int pileIndex = 0;
-			if (this.mBarFace == TCBarFace.TCA_BAR_FBACK)
+			if (this.BarFace == TCBarFace.TCA_BAR_FBACK)
 			{
 				pileIndex = 1;
 			}
@@ -1188,7 +1188,7 @@ public class ChainlinkDesignForm : MainDockContent
 	public void UpdateComponentFormName()
 	{
 		TCProject project = ProjectManager.Inst.Project;
-		this.Text = TCHelper.GetNameOfBarFace(project, this.mBarFace);
+		this.Text = TCHelper.GetNameOfBarFace(project, this.BarFace);
 		this.overlapGroupBox.Text = this.Text + " Bar";
 	}
 
