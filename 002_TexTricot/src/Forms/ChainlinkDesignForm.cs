@@ -374,20 +374,20 @@ public class ChainlinkDesignForm : MainDockContent
 				}
 				else if (InputManager.Inst.IsKeyPressed(Keys.Alt))
 				{
-					Point gridEdgeMousePoint2 = this.renderPanel.GridEdgeMousePoint;
-					SizeF maximumViewRange2 = this.renderPanel.GetMaximumViewRange();
-					if (gridEdgeMousePoint2.X - tricotBar.StartPoint < 0 || gridEdgeMousePoint2.X - tricotBar.StartPoint > maximumViewRange2.Width)
+					Point gridEdgeMousePoint = this.renderPanel.GridEdgeMousePoint;
+					SizeF maximumViewRange = this.renderPanel.GetMaximumViewRange();
+					if (gridEdgeMousePoint.X - tricotBar.StartPoint < 0 || gridEdgeMousePoint.X - tricotBar.StartPoint > maximumViewRange.Width)
 					{
 						return;
 					}
-					if (gridEdgeMousePoint2.Y > maximumViewRange2.Height)
+					if (gridEdgeMousePoint.Y > maximumViewRange.Height)
 					{
 						return;
 					}
-					TCCourseLapping lapping2 = project.Chainlinks.GetChainlink(tricotBar.ChainlinkIndex).GetLapping(gridEdgeMousePoint2.Y);
-					lapping2.X2 = gridEdgeMousePoint2.X - tricotBar.StartPoint;
-					AChainlinkChange action2 = AChainlinkChange.TCASetLapping(tricotBar.ChainlinkIndex, lapping2);
-					ActionManager.Inst.DoAction<AChainlinkChange>(action2);
+					TCCourseLapping lapping = project.Chainlinks.GetChainlink(tricotBar.ChainlinkIndex).GetLapping(gridEdgeMousePoint.Y);
+					lapping.X2 = gridEdgeMousePoint.X - tricotBar.StartPoint;
+					AChainlinkChange action = AChainlinkChange.TCASetLapping(tricotBar.ChainlinkIndex, lapping);
+					ActionManager.Inst.DoAction<AChainlinkChange>(action);
 				}
 			}
 			if (this.renderPanel.MouseState == ChainlinkDesignPanel.MouseRectState.NONE)
@@ -400,33 +400,33 @@ public class ChainlinkDesignForm : MainDockContent
 					return;
 				}
 				Point mouseFocus = this.renderPanel.GetMouseFocus(PointF.Empty);
-				SizeF maximumViewRange3 = this.renderPanel.GetMaximumViewRange();
+				SizeF maximumViewRange = this.renderPanel.GetMaximumViewRange();
 				// Positions are relative to the bar's StartPoint. Clicks left of it or past the
 				// view range are ignored.
-				if (mouseFocus.X - tricotBar.StartPoint < 0 || mouseFocus.X - tricotBar.StartPoint > maximumViewRange3.Width)
+				if (mouseFocus.X - tricotBar.StartPoint < 0 || mouseFocus.X - tricotBar.StartPoint > maximumViewRange.Width)
 				{
 					return;
 				}
-				if (mouseFocus.Y > maximumViewRange3.Height)
+				if (mouseFocus.Y > maximumViewRange.Height)
 				{
 					return;
 				}
-				TCCourseLapping lapping3 = project.Chainlinks.GetChainlink(tricotBar.ChainlinkIndex).GetLapping(mouseFocus.Y);
+				TCCourseLapping lapping = project.Chainlinks.GetChainlink(tricotBar.ChainlinkIndex).GetLapping(mouseFocus.Y);
 				// Clicking a cell that already starts the lap reverses the lap's direction. For
 				// example, with x = 4, the lap (4,5) becomes (5,4). Any other click writes (x,
 				// x+1).
-				if (lapping3.X1 == mouseFocus.X - tricotBar.StartPoint)
+				if (lapping.X1 == mouseFocus.X - tricotBar.StartPoint)
 				{
-					lapping3.X1 = mouseFocus.X - tricotBar.StartPoint + 1;
-					lapping3.X2 = mouseFocus.X - tricotBar.StartPoint;
+					lapping.X1 = mouseFocus.X - tricotBar.StartPoint + 1;
+					lapping.X2 = mouseFocus.X - tricotBar.StartPoint;
 				}
 				else
 				{
-					lapping3.X1 = mouseFocus.X - tricotBar.StartPoint;
-					lapping3.X2 = mouseFocus.X - tricotBar.StartPoint + 1;
+					lapping.X1 = mouseFocus.X - tricotBar.StartPoint;
+					lapping.X2 = mouseFocus.X - tricotBar.StartPoint + 1;
 				}
-				AChainlinkChange action3 = AChainlinkChange.TCASetLapping(tricotBar.ChainlinkIndex, lapping3);
-				ActionManager.Inst.DoAction<AChainlinkChange>(action3);
+				AChainlinkChange action = AChainlinkChange.TCASetLapping(tricotBar.ChainlinkIndex, lapping);
+				ActionManager.Inst.DoAction<AChainlinkChange>(action);
 				return;
 			}
 		}
@@ -566,10 +566,10 @@ public class ChainlinkDesignForm : MainDockContent
 		}
 		if (this.renderPanel.MouseState == ChainlinkDesignPanel.MouseRectState.UPDATE)
 		{
-			Point gridCellAreaBegin2 = this.renderPanel.GridCellAreaBegin;
-			Point gridCellAreaEnd2 = this.renderPanel.GridCellAreaEnd;
-			int minY = System.Math.Min(gridCellAreaBegin2.Y, gridCellAreaEnd2.Y);
-			int maxY = System.Math.Max(gridCellAreaBegin2.Y, gridCellAreaEnd2.Y);
+			Point gridCellAreaBegin = this.renderPanel.GridCellAreaBegin;
+			Point gridCellAreaEnd = this.renderPanel.GridCellAreaEnd;
+			int minY = System.Math.Min(gridCellAreaBegin.Y, gridCellAreaEnd.Y);
+			int maxY = System.Math.Max(gridCellAreaBegin.Y, gridCellAreaEnd.Y);
 			this.InvertCourses(minY, maxY);
 		}
 	}
@@ -595,13 +595,13 @@ public class ChainlinkDesignForm : MainDockContent
 		}
 		if (this.renderPanel.MouseState == ChainlinkDesignPanel.MouseRectState.UPDATE)
 		{
-			SimpleTextBoxDialog simpleTextBoxDialog2 = new SimpleTextBoxDialog();
-			simpleTextBoxDialog2.Location = new Point(Control.MousePosition.X, Control.MousePosition.Y);
-			simpleTextBoxDialog2.ShowDialog();
-			if (simpleTextBoxDialog2.DialogResult == DialogResult.OK)
+			SimpleTextBoxDialog simpleTextBoxDialog = new SimpleTextBoxDialog();
+			simpleTextBoxDialog.Location = new Point(Control.MousePosition.X, Control.MousePosition.Y);
+			simpleTextBoxDialog.ShowDialog();
+			if (simpleTextBoxDialog.DialogResult == DialogResult.OK)
 			{
 				int offset;
-				if (int.TryParse(simpleTextBoxDialog2.InputText, out offset))
+				if (int.TryParse(simpleTextBoxDialog.InputText, out offset))
 				{
 					Point gridCellAreaBegin = this.renderPanel.GridCellAreaBegin;
 					Point gridCellAreaEnd = this.renderPanel.GridCellAreaEnd;
@@ -610,7 +610,7 @@ public class ChainlinkDesignForm : MainDockContent
 					this.ShiftCourses(minY, maxY, offset);
 				}
 			}
-			simpleTextBoxDialog2.Dispose();
+			simpleTextBoxDialog.Dispose();
 		}
 	}
 
@@ -635,10 +635,10 @@ public class ChainlinkDesignForm : MainDockContent
 					break;
 				}
 				TCCourseLapping lapping = chainlink.GetLapping(j);
-				TCCourseLapping lapping2 = chainlink.GetLapping(j + i * length);
-				lapping2.X1 = lapping.X1;
-				lapping2.X2 = lapping.X2;
-				dictionary.Add(j + i * length, lapping2);
+				TCCourseLapping copy = chainlink.GetLapping(j + i * length);
+				copy.X1 = lapping.X1;
+				copy.X2 = lapping.X2;
+				dictionary.Add(j + i * length, copy);
 			}
 		}
 		AChainlinkChange action = AChainlinkChange.TCASetLappings(tricotBar.ChainlinkIndex, dictionary);
@@ -669,10 +669,10 @@ public class ChainlinkDesignForm : MainDockContent
 		{
 			if (j < chainlink.CourseCount)
 			{
-				TCCourseLapping lapping2 = chainlink.GetLapping(j);
-				lapping2.X1 = maxX - lapping2.X1;
-				lapping2.X2 = maxX - lapping2.X2;
-				dictionary.Add(j, lapping2);
+				TCCourseLapping lapping = chainlink.GetLapping(j);
+				lapping.X1 = maxX - lapping.X1;
+				lapping.X2 = maxX - lapping.X2;
+				dictionary.Add(j, lapping);
 			}
 		}
 		AChainlinkChange action = AChainlinkChange.TCASetLappings(tricotBar.ChainlinkIndex, dictionary);
