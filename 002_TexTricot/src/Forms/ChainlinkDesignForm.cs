@@ -748,8 +748,8 @@ public class ChainlinkDesignForm : MainDockContent
 		// Undoes the inverted mapping in scrollBar_Update. For example, Maximum 800 and NewValue
 		// 500 give (800 - 500) / 10 = 30 grid units. The other axis is taken from its bar's
 		// current Value.
-		float inputX = (float)(this.horizontalScrollBar.Maximum - e.NewValue) / ChainlinkDesignForm.mScrollBarFactor;
-		float inputY = (float)(this.verticalScrollBar.Maximum - this.verticalScrollBar.Value) / ChainlinkDesignForm.mScrollBarFactor;
+		float inputX = (this.horizontalScrollBar.Maximum - e.NewValue) / ChainlinkDesignForm.mScrollBarFactor;
+		float inputY = (this.verticalScrollBar.Maximum - this.verticalScrollBar.Value) / ChainlinkDesignForm.mScrollBarFactor;
 		this.renderPanel.SetViewFocusByMin(new PointF(inputX, inputY));
 		// The bar keeps the value scrollBar_Update gave it from the view, which stays in range
 		// when the view cannot move that far.
@@ -759,8 +759,8 @@ public class ChainlinkDesignForm : MainDockContent
 	private void verticalScrollBar_Scroll(object sender, ScrollEventArgs e)
 	{
 		// Same inverse mapping as the horizontal handler, with the axes swapped.
-		float inputX = (float)(this.horizontalScrollBar.Maximum - this.horizontalScrollBar.Value) / ChainlinkDesignForm.mScrollBarFactor;
-		float inputY = (float)(this.verticalScrollBar.Maximum - e.NewValue) / ChainlinkDesignForm.mScrollBarFactor;
+		float inputX = (this.horizontalScrollBar.Maximum - this.horizontalScrollBar.Value) / ChainlinkDesignForm.mScrollBarFactor;
+		float inputY = (this.verticalScrollBar.Maximum - e.NewValue) / ChainlinkDesignForm.mScrollBarFactor;
 		this.renderPanel.SetViewFocusByMin(new PointF(inputX, inputY));
 		e.NewValue = this.verticalScrollBar.Value;
 	}
@@ -822,7 +822,7 @@ public class ChainlinkDesignForm : MainDockContent
 		if (e.KeyData == Keys.Return)
 		{
 			int startPoint;
-			if (int.TryParse(this.inputStartPointTextBox.Text.ToString(), out startPoint))
+			if (int.TryParse(this.inputStartPointTextBox.Text, out startPoint))
 			{
 				// Negative start points are refused, and the text stays red as unconfirmed.
 				if (startPoint < 0)
@@ -875,15 +875,15 @@ public class ChainlinkDesignForm : MainDockContent
 		// Scroll range is the part of the grid that does not fit in the view, scaled by
 		// mScrollBarFactor. For example, a grid 100 wide with 20 visible gives a Maximum of (100 -
 		// 20) * 10 = 800.
-		SizeF sizeF = new SizeF((viewRangeGridMax.Width - (viewFocusGridMax.X - viewFocusGridMin.X)) * ChainlinkDesignForm.mScrollBarFactor, (viewRangeGridMax.Height - (viewFocusGridMax.Y - viewFocusGridMin.Y)) * ChainlinkDesignForm.mScrollBarFactor);
+		SizeF scroll = new SizeF((viewRangeGridMax.Width - (viewFocusGridMax.X - viewFocusGridMin.X)) * ChainlinkDesignForm.mScrollBarFactor, (viewRangeGridMax.Height - (viewFocusGridMax.Y - viewFocusGridMin.Y)) * ChainlinkDesignForm.mScrollBarFactor);
 		this.horizontalScrollBar.Minimum = 0;
-		this.horizontalScrollBar.Maximum = (int)sizeF.Width;
+		this.horizontalScrollBar.Maximum = (int)scroll.Width;
 		// The bar value is inverted against the view's minimum, so the clip keeps it within
 		// 0..Maximum. For example, a view min X of 30 gives 800 - 300 = 500.
-		this.horizontalScrollBar.Value = (int)this.Clip(sizeF.Width - viewFocusGridMin.X * ChainlinkDesignForm.mScrollBarFactor, 0f, sizeF.Width);
+		this.horizontalScrollBar.Value = (int)this.Clip(scroll.Width - viewFocusGridMin.X * ChainlinkDesignForm.mScrollBarFactor, 0f, scroll.Width);
 		this.verticalScrollBar.Minimum = 0;
-		this.verticalScrollBar.Maximum = (int)sizeF.Height;
-		this.verticalScrollBar.Value = (int)this.Clip(sizeF.Height - viewFocusGridMin.Y * ChainlinkDesignForm.mScrollBarFactor, 0f, sizeF.Height);
+		this.verticalScrollBar.Maximum = (int)scroll.Height;
+		this.verticalScrollBar.Value = (int)this.Clip(scroll.Height - viewFocusGridMin.Y * ChainlinkDesignForm.mScrollBarFactor, 0f, scroll.Height);
 	}
 
 	private void viewGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
@@ -959,7 +959,7 @@ public class ChainlinkDesignForm : MainDockContent
 		if (e.KeyData == Keys.Return)
 		{
 			int y;
-			if (int.TryParse(this.inputYTextBox.Text.ToString(), out y))
+			if (int.TryParse(this.inputYTextBox.Text, out y))
 			{
 				if (y < 0)
 				{
@@ -986,7 +986,7 @@ public class ChainlinkDesignForm : MainDockContent
 		if (e.KeyData == Keys.Return)
 		{
 			int x1;
-			if (int.TryParse(this.inputX1TextBox.Text.ToString(), out x1))
+			if (int.TryParse(this.inputX1TextBox.Text, out x1))
 			{
 				if (x1 < 0)
 				{
@@ -1012,7 +1012,7 @@ public class ChainlinkDesignForm : MainDockContent
 		{
 			bool isValid = false;
 			int x2;
-			if (int.TryParse(this.inputX2TextBox.Text.ToString(), out x2))
+			if (int.TryParse(this.inputX2TextBox.Text, out x2))
 			{
 				if (x2 >= 0)
 				{
@@ -1024,7 +1024,7 @@ public class ChainlinkDesignForm : MainDockContent
 			int y;
 			// A lap is written only when Y, X1 and X2 all parse. A bad X2 leaves the lapping
 			// untouched.
-			if (isValid && int.TryParse(this.inputYTextBox.Text.ToString(), out y) && int.TryParse(this.inputX1TextBox.Text.ToString(), out x1))
+			if (isValid && int.TryParse(this.inputYTextBox.Text, out y) && int.TryParse(this.inputX1TextBox.Text, out x1))
 			{
 				TCProject project = ProjectManager.Inst.Project;
 				TCTricotBar tricotBar = ProjectManager.Inst.Project.GuideBars.GetBarAs<TCTricotBar>(this.SelectedBarEntry.Face, this.SelectedBarEntry.Index);
@@ -1095,9 +1095,8 @@ public class ChainlinkDesignForm : MainDockContent
 		// Non-tricot or missing bars leave the inputs empty and read-only.
 		if (bar != null && bar.BType == TCBarType.TCA_BAR_TRICOT)
 		{
-			TCTricotBar tricotBar = bar;
-			TCChainlink chainlink = project.Chainlinks.GetChainlink(tricotBar.ChainlinkIndex);
-			this.inputStartPointTextBox.Text = tricotBar.StartPoint.ToString();
+			TCChainlink chainlink = project.Chainlinks.GetChainlink(bar.ChainlinkIndex);
+			this.inputStartPointTextBox.Text = bar.StartPoint.ToString();
 			// Shown 1-based to match the Y typed by the user and the vertical ruler.
 			this.inputYTextBox.Text = (this.InputFocusY + 1).ToString();
 			this.inputX1TextBox.Text = chainlink.GetLapping(this.InputFocusY).X1.ToString();
