@@ -113,15 +113,14 @@ public class ChainlinkDesignForm : MainDockContent
 		this.mSelectEntry.Face = this.BarFace;
 		this.mSelectEntry.Index = 0;
 		this.InitializeComponent();
-		this.InitializeComponent2();
+		this.InitializeRenderPanel();
 		this.InitializeListener();
 		this.UpdateComponentAll();
 	}
 
-	private void InitializeComponent2()
+	private void InitializeRenderPanel()
 	{
-		TCProject project = ProjectManager.Inst.Project;
-		this.renderPanel.SetProject(project);
+		this.renderPanel.SetProject(ProjectManager.Inst.Project);
 	}
 
 	private void InitializeListener()
