@@ -194,7 +194,7 @@ public class ChainlinkDesignForm : MainDockContent
 				this.renderPanel.Refresh();
 			}
 		});
-		mContextListener = delegate (AContextChange val)
+		mContextListener = delegate (AContextChange step)
 		{
 			// A selection on another face is ignored, except for virtual bars that belong to this
 			// form. Even virtual indexes go to the front form and odd ones to the back form, as in
@@ -218,7 +218,7 @@ public class ChainlinkDesignForm : MainDockContent
 					return;
 				}
 			}
-			if (val.Eventtype == ContextChangeType.TCA_CONTEXT_SELECT)
+			if (step.Eventtype == ContextChangeType.TCA_CONTEXT_SELECT)
 			{
 				TCBarEntry selectedEntry = ProjectManager.Inst.Context.SelectedEntry;
 				int rowIndex = selectedEntry.Index;
