@@ -290,7 +290,7 @@ namespace TexTricot.Forms {
             this.opToolStripMenuItem.Size = new System.Drawing.Size(87, 20);
             this.opToolStripMenuItem.Text = "Environment";
             this.opToolStripMenuItem.Visible = false;
-            this.opToolStripMenuItem.Click += new System.EventHandler(this.EnvironmentForm);
+            this.opToolStripMenuItem.Click += new System.EventHandler(this.opToolStripMenuItem_Click);
             // 
             // aboutToolStripMenuItem
             // 

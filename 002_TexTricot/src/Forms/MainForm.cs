@@ -178,7 +178,7 @@ namespace TexTricot.Forms {
         /// <summary>
         /// Wired only to the Environment menu item, which the designer hides.
         /// </summary>
-        private void EnvironmentForm(object sender, EventArgs e) {
+        private void opToolStripMenuItem_Click(object sender, EventArgs e) {
             FormManager.Inst.ToggleForm<EnvironmentForm>();
         }
 
