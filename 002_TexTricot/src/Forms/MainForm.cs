@@ -59,10 +59,8 @@ namespace TexTricot.Forms {
             }
             // The bars go through DoAction so the registered guide listener refreshes the counts
             // and the tree.
-            var guideBarChange1 = AGuideChange.TCAAddBar(TCBarFace.Front, 0, TCBarType.Single);
-            ActionManager.Inst.DoAction(guideBarChange1);
-            var guideBarChange2 = AGuideChange.TCAAddBar(TCBarFace.Front, 1, TCBarType.Single);
-            ActionManager.Inst.DoAction(guideBarChange2);
+            ActionManager.Inst.DoAction(AGuideChange.TCAAddBar(TCBarFace.Front, 0, TCBarType.Single));
+            ActionManager.Inst.DoAction(AGuideChange.TCAAddBar(TCBarFace.Front, 1, TCBarType.Single));
 
 
             //default yarn is added into the yarn list.
@@ -206,7 +204,7 @@ namespace TexTricot.Forms {
             // not the filter accepts it.
             if (e.KeyData == Keys.Return) {
                 var course = 0;
-                if (!int.TryParse(courseTextBox.Text.ToString(), out course)) {
+                if (!int.TryParse(courseTextBox.Text, out course)) {
                     return;
                 }
 
@@ -218,8 +216,7 @@ namespace TexTricot.Forms {
                 // Black marks the value as applied. Focus then moves on to the next setting:
                 // course, WPI, CPC, width.
                 courseTextBox.ForeColor = Color.Black;
-                var ce = AEnvChange.TCAChangeCourse(course);
-                ActionManager.Inst.DoAction(ce);
+                ActionManager.Inst.DoAction(AEnvChange.TCAChangeCourse(course));
                 wpiTextBox.Focus();
             }
         }
@@ -234,7 +231,7 @@ namespace TexTricot.Forms {
             }
             if (e.KeyData == Keys.Return) {
                 var wpi = 0;
-                if (!int.TryParse(wpiTextBox.Text.ToString(), out wpi)) {
+                if (!int.TryParse(wpiTextBox.Text, out wpi)) {
                     return;
                 }
 
@@ -243,8 +240,7 @@ namespace TexTricot.Forms {
                 }
 
                 wpiTextBox.ForeColor = Color.Black;
-                var we = AEnvChange.TCAChangeWPI(wpi);
-                ActionManager.Inst.DoAction(we);
+                ActionManager.Inst.DoAction(AEnvChange.TCAChangeWPI(wpi));
                 cpcTextBox.Focus();
             }
         }
@@ -262,7 +258,7 @@ namespace TexTricot.Forms {
 
             if (e.KeyData == Keys.Return) {
                 var cpc = 0f;
-                if (!float.TryParse(cpcTextBox.Text.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture, out cpc)) {
+                if (!float.TryParse(cpcTextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out cpc)) {
                     return;
                 }
 
@@ -271,8 +267,7 @@ namespace TexTricot.Forms {
                 }
 
                 cpcTextBox.ForeColor = Color.Black;
-                var cpc2 = AEnvChange.TCAChangeCPC(cpc);
-                ActionManager.Inst.DoAction(cpc2);
+                ActionManager.Inst.DoAction(AEnvChange.TCAChangeCPC(cpc));
                 widthTextBox.Focus();
             }
         }
@@ -288,7 +283,7 @@ namespace TexTricot.Forms {
 
             if (e.KeyData == Keys.Return) {
                 var wi = 0f;
-                if (!float.TryParse(widthTextBox.Text.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture, out wi)) {
+                if (!float.TryParse(widthTextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out wi)) {
                     return;
                 }
 
@@ -297,8 +292,7 @@ namespace TexTricot.Forms {
                 }
 
                 widthTextBox.ForeColor = Color.Black;
-                var we = AEnvChange.TCAChangeWidth(wi);
-                ActionManager.Inst.DoAction(we);
+                ActionManager.Inst.DoAction(AEnvChange.TCAChangeWidth(wi));
             }
         }
 
@@ -320,7 +314,7 @@ namespace TexTricot.Forms {
 
             if (e.KeyData == Keys.Return) {
                 var fc = 0;
-                if (!int.TryParse(frontbarTextBox.Text.ToString(), out fc)) {
+                if (!int.TryParse(frontbarTextBox.Text, out fc)) {
                     return;
                 }
 
@@ -330,8 +324,7 @@ namespace TexTricot.Forms {
 
                 frontbarTextBox.ForeColor = Color.Black;
                 // Sets the front face to exactly this many single bars. It is not an increment.
-                var fca = AGuideChange.TCASetBarCountTo(TCBarFace.Front, fc, TCBarType.Single);
-                ActionManager.Inst.DoAction(fca);
+                ActionManager.Inst.DoAction(AGuideChange.TCASetBarCountTo(TCBarFace.Front, fc, TCBarType.Single));
                 pilebarTextBox.Focus();
             }
         }
@@ -346,7 +339,7 @@ namespace TexTricot.Forms {
             }
             if (e.KeyData == Keys.Return) {
                 var pc = 0;
-                if (!int.TryParse(pilebarTextBox.Text.ToString(), out pc)) {
+                if (!int.TryParse(pilebarTextBox.Text, out pc)) {
                     return;
                 }
 
@@ -357,8 +350,7 @@ namespace TexTricot.Forms {
                 pilebarTextBox.ForeColor = Color.Black;
                 // The box shows PileBarCount / 2, but the typed value is passed to the action
                 // unchanged.
-                var pca = AGuideChange.TCASetBarCountTo(TCBarFace.Pile, pc, TCBarType.Single);
-                ActionManager.Inst.DoAction(pca);
+                ActionManager.Inst.DoAction(AGuideChange.TCASetBarCountTo(TCBarFace.Pile, pc, TCBarType.Single));
                 backbarTextBox.Focus();
             }
         }
@@ -374,7 +366,7 @@ namespace TexTricot.Forms {
 
             if (e.KeyData == Keys.Return) {
                 var bc = 0;
-                if (!int.TryParse(backbarTextBox.Text.ToString(), out bc)) {
+                if (!int.TryParse(backbarTextBox.Text, out bc)) {
                     return;
                 }
 
@@ -383,8 +375,7 @@ namespace TexTricot.Forms {
                 }
 
                 backbarTextBox.ForeColor = Color.Black;
-                var bca = AGuideChange.TCASetBarCountTo(TCBarFace.Back, bc, TCBarType.Single);
-                ActionManager.Inst.DoAction(bca);
+                ActionManager.Inst.DoAction(AGuideChange.TCASetBarCountTo(TCBarFace.Back, bc, TCBarType.Single));
             }
         }
 
