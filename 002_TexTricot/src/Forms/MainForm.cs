@@ -387,8 +387,6 @@ namespace TexTricot.Forms {
         private void guidebarTreeView_AfterSelect(object sender, TreeViewEventArgs e) {
             // Group headers and pile pair parent nodes carry no tag and are ignored here. Only
             // leaf bar nodes select a bar.
-            var ctx = ProjectManager.Inst.Context;
-
             if (e.Node.Tag == null) {
                 return;
             }
@@ -553,8 +551,6 @@ namespace TexTricot.Forms {
             if (prj == null) {
                 return;
             }
-
-            var ctx = ProjectManager.Inst.Context;
 
             guidebarTreeView.Nodes.Clear();
 
