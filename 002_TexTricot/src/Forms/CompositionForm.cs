@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -54,8 +52,6 @@ namespace TexTricot.Forms
             TCYarn yarn = null;
 
             // Obtain data related to bar information
-            int totalBarCounter = project.GuideBars.TotalBarCount;
-
             int frontBarCounter = project.GuideBars.FrontBarCount;
             // The pile bar count is halved here, in UpdateComponent and in CellEndEdit. All three
             // must use the same count, or grid rows map to the wrong bars.
@@ -217,8 +213,6 @@ namespace TexTricot.Forms
             TCYarn yarn = null;
 
             // Obtain data related to bar information
-            int totalBarCounter = project.GuideBars.TotalBarCount;
-
             int frontBarCounter = project.GuideBars.FrontBarCount;
             int pileBarCounter = project.GuideBars.PileBarCount / 2;
             int backBarCounter = project.GuideBars.BackBarCount;
@@ -314,8 +308,8 @@ namespace TexTricot.Forms
             {
                 return;
             }
-            string columName = barInfoDataGridView.Columns[e.ColumnIndex].Name;
-            switch (columName)
+            string columnName = barInfoDataGridView.Columns[e.ColumnIndex].Name;
+            switch (columnName)
             {
                 case "ColumnUse":
                     {
@@ -353,10 +347,8 @@ namespace TexTricot.Forms
             // The bar and its capacity are looked up fresh from the project on each edit, not
             // cached when the form was built.
             TCProject project = ProjectManager.Inst.Project;
-            TCContext context = ProjectManager.Inst.Context;
             TCGuideBars guideBars = project.GuideBars;
 
-            int totalBarCounter = project.GuideBars.TotalBarCount;
             int frontBarCounter = project.GuideBars.FrontBarCount;
             int pileBarCounter = project.GuideBars.PileBarCount / 2;
             int backBarCounter = project.GuideBars.BackBarCount;
@@ -399,13 +391,13 @@ namespace TexTricot.Forms
 
             bool changed = false;
 
-            string columName = barInfoDataGridView.Columns[e.ColumnIndex].Name;
-            switch (columName)
+            string columnName = barInfoDataGridView.Columns[e.ColumnIndex].Name;
+            switch (columnName)
             {
                 case "ColumnUse":
                     {
                         int use;
-                        if (int.TryParse(value.ToString(), out use))
+                        if (int.TryParse(value, out use))
                         {
                             // Negative or non-integer input records no change, and no undo action
                             // is created.
@@ -426,7 +418,7 @@ namespace TexTricot.Forms
                 case "ColumnBeam":
                     {
                         int beam;
-                        if (int.TryParse(value.ToString(), out beam))
+                        if (int.TryParse(value, out beam))
                         {
                             if (beam < 0) { break; }
                             capacityInfo.Beam = beam;
