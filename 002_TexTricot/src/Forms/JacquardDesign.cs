@@ -162,8 +162,8 @@ namespace TexTricot.Forms
             if (nWidth % 8 != 0)
                 nWidthBitSize += 1;
 
-            int nH = 0;
-            int nW = 0;
+            int nX = 0;
+            int nY = 0;
 
             int mainIndex = 0;
 
@@ -171,7 +171,7 @@ namespace TexTricot.Forms
 
             for (int h = 0; h < nHeight; h++)
             {
-                nH = 0;
+                nX = 0;
                 mainIndex = nLine_BitSize * h;
 
                 for (int w = 0; w < nWidthBitSize; w++)
@@ -187,9 +187,9 @@ namespace TexTricot.Forms
                         // When the width is not a multiple of 8, this stops the last group early,
                         // so its low bits stay 0. For example, with width 10 the second group
                         // holds 2 pixels, with values 128 and 64.
-                        if (nH >= nWidth) break;
+                        if (nX >= nWidth) break;
 
-                        Color color = bmp.GetPixel(nH, nW);
+                        Color color = bmp.GetPixel(nX, nY);
                         // Course_00 sets no bits, so its pixels stay 0 in both bytes. Course_10
                         // sets the first byte only, Course_01 the second only, and Course_11 sets
                         // both. Pixels matching none of the four also stay 0.
@@ -207,10 +207,10 @@ namespace TexTricot.Forms
                         }
 
                         nByte >>= 1;
-                        nH++;
+                        nX++;
                     }
                 }
-                nW++;
+                nY++;
             }
             fs.Write(bMainData, 0, bMainData.Length);
             fs.Close();
