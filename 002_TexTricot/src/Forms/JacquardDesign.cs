@@ -76,7 +76,6 @@ namespace TexTricot.Forms
             // This copy is what gets scanned and then disposed. The displayed Image is left alone,
             // and it keeps the file open as Image.FromFile does.
             Bitmap bitmap = new Bitmap(imageBox1.Image);
-            int nMaxRGBCnt = bitmap.Palette.Entries.Length;
             // The preview shares the same Image object as the main view.
             imageBox2.Image = imageBox1.Image;
             Scan_ImageColor(bitmap);
