@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace TexTricot.Forms
@@ -211,7 +210,6 @@ namespace TexTricot.Forms
                 }
                 else if(Project.Environment.ProjectType == TCClr.Data.TCProjectType.TCPT_Jacquard)
                 {
-                    TCClr.Data.TCContext context = TCClr.Manager.ProjectManager.Inst.Context;
                     TexTricot.Manager.FormManager.FormSelectionArgs args = new TexTricot.Manager.FormManager.FormSelectionArgs();
 
                     // These closes match the windows opened for a TCPT_Jacquard project: front
