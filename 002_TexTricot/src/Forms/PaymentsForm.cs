@@ -36,7 +36,7 @@ namespace TexTricot.Forms {
 			});
 		}
 
-		private void FabricInfoForm_FormClosing(object sender, FormClosingEventArgs e) {
+		private void PaymentsForm_FormClosing(object sender, FormClosingEventArgs e) {
 			ReleaseListener();
 		}
 
