@@ -293,7 +293,7 @@ namespace TexTricot.Forms
             // Set after the mode test so the page orientation matches the selected panel.
             this.printDocument.DefaultPageSettings.Landscape = switchLandscape;
             //It should be supported zoom by Mouse wheel
-            this.MouseWheel += new MouseEventHandler(mousewheel_UP);
+            this.MouseWheel += new MouseEventHandler(PreviewForm_MouseWheel);
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -350,7 +350,7 @@ namespace TexTricot.Forms
 
             this.Controls.Remove(tabControl1);
         }
-        private void mousewheel_UP(object sender, MouseEventArgs e)
+        private void PreviewForm_MouseWheel(object sender, MouseEventArgs e)
         {
             double value = this.printPreviewControl1.Zoom;
             // A wheel notch with Delta 120 moves the zoom by 0.12: from 1.0, one notch up gives
