@@ -573,7 +573,6 @@ namespace TexTricot.Forms
             fabricRawWPIValueTextBox.Text = projectEnvironment.WPI.ToString();
             fabricRawCPIValueTextBox.Text = projectEnvironment.CPC.ToString();
             fabricRawWidthValueTextBox.Text = projectEnvironment.Width.ToString();
-            fabricRawWPIValueTextBox.Text = projectEnvironment.WPI.ToString();
             //Simulated
             fabricSimWPIValueTextBox.Text = "";
             fabricSimCPIValueTextBox.Text = simEnvironment.GetCPC().ToString();
