@@ -1,5 +1,3 @@
-using System;
-
 namespace TexTricot
 {
     public class Versions

@@ -6,10 +6,7 @@ using TCClr.Data;
 using TCClr.Manager;
 using TCClr.Action;
 
-using TexTricotControls;
-
 using TexTricot.Manager;
-using WeifenLuo.WinFormsUI.Docking;
 
 namespace TexTricot.Forms {
 	public partial class PaymentsForm : Form {

@@ -1,5 +1,3 @@
-using TexTricot.Properties;
-
 namespace TexTricot.Forms
 {
     partial class PreviewForm

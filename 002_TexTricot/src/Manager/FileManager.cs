@@ -9,7 +9,6 @@ using System.Xml;
 using TCClr.Action;
 using TCClr.Data;
 using TCClr.Manager;
-using TexTricot.Forms;
 
 namespace TexTricot.Manager
 {

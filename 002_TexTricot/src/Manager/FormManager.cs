@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using TCClr.Data;
-using TCClr.Manager;
 using WeifenLuo.WinFormsUI.Docking;
 using TexTricot.Forms;
 using TexTricotControls.Forms;
