@@ -163,15 +163,15 @@ namespace TexTricot.Manager
 
             line += topMargin;
 
-            e.Graphics.DrawString("Tricot Design Data", titleFont, Brushes.Black, e.PageBounds.Width / 2, (float)line, centerAligmentFormat);
+            e.Graphics.DrawString("Tricot Design Data", titleFont, Brushes.Black, e.PageBounds.Width / 2, line, centerAligmentFormat);
             line += titleFont.Height + bigSpace;
 
-            e.Graphics.DrawString("NAME : " + fabricInfo.Name, normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), (float)normalFont.Height), nearAlighmentFormat);
-            e.Graphics.DrawString(fabricInfo.Department, normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), (float)normalFont.Height), farAlighmentFormat);
+            e.Graphics.DrawString("NAME : " + fabricInfo.Name, normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), normalFont.Height), nearAlighmentFormat);
+            e.Graphics.DrawString(fabricInfo.Department, normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), normalFont.Height), farAlighmentFormat);
             line += normalFont.Height + smallSpace;
 
-            e.Graphics.DrawString("CODE : " + fabricInfo.Code, normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), (float)normalFont.Height), nearAlighmentFormat);
-            e.Graphics.DrawString("DATE : " + fabricInfo.Date, normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), (float)normalFont.Height), farAlighmentFormat);
+            e.Graphics.DrawString("CODE : " + fabricInfo.Code, normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), normalFont.Height), nearAlighmentFormat);
+            e.Graphics.DrawString("DATE : " + fabricInfo.Date, normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), normalFont.Height), farAlighmentFormat);
             line += normalFont.Height + bigSpace;
 
             // 가이드바 정보
@@ -228,7 +228,7 @@ namespace TexTricot.Manager
 
             // 가이드바 패턴
 
-            e.Graphics.DrawString("MACHINE NAME : " + machineInfo.Name, normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), (float)normalFont.Height), nearAlighmentFormat);
+            e.Graphics.DrawString("MACHINE NAME : " + machineInfo.Name, normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), normalFont.Height), nearAlighmentFormat);
             line += normalFont.Height + bigSpace;
 
             DrawGuideBarPattern(ref line, e);
@@ -241,8 +241,8 @@ namespace TexTricot.Manager
 
             // 프리뷰
 
-            e.Graphics.DrawString("FRONT DESIGNE", normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), (float)normalFont.Height), nearAlighmentFormat);
-            e.Graphics.DrawString("BACK DESIGNE", normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), (float)normalFont.Height), farAlighmentFormat);
+            e.Graphics.DrawString("FRONT DESIGNE", normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), normalFont.Height), nearAlighmentFormat);
+            e.Graphics.DrawString("BACK DESIGNE", normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), normalFont.Height), farAlighmentFormat);
             line += normalFont.Height + smallSpace;
 
             int imageBottom = line;
@@ -274,7 +274,7 @@ namespace TexTricot.Manager
             }
             line = imageBottom;
 
-            e.Graphics.DrawString("SIMULATION", normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), (float)normalFont.Height), nearAlighmentFormat);
+            e.Graphics.DrawString("SIMULATION", normalFont, Brushes.Black, new RectangleF(leftMargin, line, PageContentWidth(e), normalFont.Height), nearAlighmentFormat);
             line += normalFont.Height + smallSpace;
 
             try
@@ -333,7 +333,7 @@ namespace TexTricot.Manager
                 }
                 sb.Append("= " + environment.Course + " COS");
 
-                RectangleF rect = new RectangleF(leftMargin + 50, line, PageContentWidth(e) - 50, (float)normalFont.Height);
+                RectangleF rect = new RectangleF(leftMargin + 50, line, PageContentWidth(e) - 50, normalFont.Height);
                 e.Graphics.DrawString(sb.ToString(), normalFont, Brushes.Black, rect, nearAlighmentFormat);
                 line += normalFont.Height + smallSpace;
             }
@@ -371,7 +371,7 @@ namespace TexTricot.Manager
                 }
                 sb.Append("START = " + bar.StartPoint);
 
-                RectangleF rect = new RectangleF(leftMargin + 50, line, PageContentWidth(e) - 50, (float)normalFont.Height);
+                RectangleF rect = new RectangleF(leftMargin + 50, line, PageContentWidth(e) - 50, normalFont.Height);
                 e.Graphics.DrawString(sb.ToString(), normalFont, Brushes.Black, rect, nearAlighmentFormat);
                 line += normalFont.Height + smallSpace;
             }
