@@ -263,10 +263,10 @@ namespace TexTricot.Manager
             // The line moves below the taller of the two images that loaded.
             try
             {
-                using Image BackImage = Image.FromFile("renderpanel_back.bmp");
-                RectangleF BackRectangle = new RectangleF(leftMargin + PageContentWidth(e) / 2, line, PageContentWidth(e) / 2, PageContentWidth(e) / 2 * BackImage.Height / BackImage.Width);
-                e.Graphics.DrawImage(BackImage, BackRectangle);
-                imageBottom = Math.Max(imageBottom, line + (int)BackRectangle.Height + bigSpace);
+                using Image backImage = Image.FromFile("renderpanel_back.bmp");
+                RectangleF backRectangle = new RectangleF(leftMargin + PageContentWidth(e) / 2, line, PageContentWidth(e) / 2, PageContentWidth(e) / 2 * backImage.Height / backImage.Width);
+                e.Graphics.DrawImage(backImage, backRectangle);
+                imageBottom = Math.Max(imageBottom, line + (int)backRectangle.Height + bigSpace);
             }
             catch (Exception ex)
             {
