@@ -175,15 +175,15 @@ namespace TexTricot.Manager
             }
             // The wrapper is stored so that removal subtracts exactly this instance from the
             // combined delegate.
-            ActionEventHolder originalDelegate = e => { listener((T)e); };
-            mListenerLookup[listener] = originalDelegate;
-            ActionEventHolder newDelegate;
-            if(mListenerMap.TryGetValue(typeof(T), out newDelegate))
+            ActionEventHolder wrapper = e => { listener((T)e); };
+            mListenerLookup[listener] = wrapper;
+            ActionEventHolder handlers;
+            if(mListenerMap.TryGetValue(typeof(T), out handlers))
             {
-                mListenerMap[typeof(T)] = newDelegate = (ActionEventHolder)Delegate.Combine(newDelegate, originalDelegate);
+                mListenerMap[typeof(T)] = (ActionEventHolder)Delegate.Combine(handlers, wrapper);
             }else
             {
-                mListenerMap[typeof(T)] = originalDelegate;
+                mListenerMap[typeof(T)] = wrapper;
             }
 
             return listener;
@@ -191,22 +191,22 @@ namespace TexTricot.Manager
 
         public void RemoveEventListener<T>(ActionEvent<T> listener) where T : IAction
         {
-            ActionEventHolder del;
-            if (mListenerLookup.TryGetValue(listener, out del))
+            ActionEventHolder wrapper;
+            if (mListenerLookup.TryGetValue(listener, out wrapper))
             {
-                ActionEventHolder newDelegate;
-                if (mListenerMap.TryGetValue(typeof(T), out newDelegate))
+                ActionEventHolder handlers;
+                if (mListenerMap.TryGetValue(typeof(T), out handlers))
                 {
-                    newDelegate -= del;
+                    handlers -= wrapper;
                     // Removes the entry once its last listener is gone, so TriggerEvent never
                     // finds a null delegate.
-                    if (newDelegate == null)
+                    if (handlers == null)
                     {
                         mListenerMap.Remove(typeof(T));
                     }
                     else
                     {
-                        mListenerMap[typeof(T)] = newDelegate;
+                        mListenerMap[typeof(T)] = handlers;
                     }
                 }
                 mListenerLookup.Remove(listener);
@@ -223,12 +223,12 @@ namespace TexTricot.Manager
         /// <param name="action"></param>
         private void TriggerEvent(IAction action)
         {
-            ActionEventHolder eve;
+            ActionEventHolder handlers;
             // Matches the exact runtime type only. Listeners registered for a base type or an
             // interface are not called.
-            if (mListenerMap.TryGetValue(action.GetType(), out eve))
+            if (mListenerMap.TryGetValue(action.GetType(), out handlers))
             {
-                eve(action);
+                handlers(action);
             }
         }
 
