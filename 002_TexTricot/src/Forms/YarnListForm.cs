@@ -298,50 +298,50 @@ namespace TexTricot.Forms
         
         public void UpdateComponentInfoGridView()
         {
-            TCYarns Yarns = ProjectManager.Inst.Project.Yarns;
+            TCYarns yarns = ProjectManager.Inst.Project.Yarns;
 
             // Adding and deleting are switched off while RowCount and the cells are rewritten and
             // switched back on afterwards, so that the rebuild does not leave the new-row
             // placeholder in the middle of the list. When the rows already match the yarns the rows
             // are kept: Mono's grid fails when the placeholder is replaced inside its own cell events.
-            bool resize = infoGridView.RowCount != Yarns.YarnCount + 1;
+            bool resize = infoGridView.RowCount != yarns.YarnCount + 1;
             if (resize)
             {
                 infoGridView.AllowUserToAddRows = false;
                 infoGridView.AllowUserToDeleteRows = false;
                 // The grid keeps one row per yarn, so row index i is the yarn index passed to every
                 // action. The user-add placeholder row sits after the last yarn.
-                infoGridView.RowCount = Yarns.YarnCount;
+                infoGridView.RowCount = yarns.YarnCount;
             }
 
-            for (int i = 0; i < Yarns.YarnCount; ++i)
+            for (int i = 0; i < yarns.YarnCount; ++i)
             {
-                TCYarn oneYarn = Yarns.GetYarn(i);
+                TCYarn oneYarn = yarns.GetYarn(i);
                 TCYarnInfo oneYarnInfo = oneYarn.YarnInfo;
 
-                DataGridViewRow iter = infoGridView.Rows[i];
+                DataGridViewRow row = infoGridView.Rows[i];
 
-                iter.HeaderCell.Value = TCHelper.GetStringOfYarnIndex(i);
+                row.HeaderCell.Value = TCHelper.GetStringOfYarnIndex(i);
 
-                iter.Cells["ColName"].Value = oneYarn.Name;
-                iter.Cells["ColCode"].Value = oneYarn.Code;
-                iter.Cells["ColMaker"].Value = oneYarn.Maker;
-                iter.Cells["ColCount"].Value = oneYarnInfo.Thickness;
-                iter.Cells["ColFilament"].Value = oneYarnInfo.Filaments;
+                row.Cells["ColName"].Value = oneYarn.Name;
+                row.Cells["ColCode"].Value = oneYarn.Code;
+                row.Cells["ColMaker"].Value = oneYarn.Maker;
+                row.Cells["ColCount"].Value = oneYarnInfo.Thickness;
+                row.Cells["ColFilament"].Value = oneYarnInfo.Filaments;
                 // The colour cell has no value and shows the yarn colour only through its
                 // background. The selection colour is set to match so the swatch still shows while
                 // the cell is selected.
-                iter.Cells["ColColor"].Style.BackColor = oneYarn.YarnColor.RGB;
-                iter.Cells["ColColor"].Style.SelectionBackColor = oneYarn.YarnColor.RGB;
-                iter.Cells["ColContraction"].Value = oneYarnInfo.Contraction;
-                iter.Cells["ColReflection"].Value = oneYarnInfo.Reflection;
-                iter.Cells["ColTransparency"].Value = oneYarnInfo.Transparency;
+                row.Cells["ColColor"].Style.BackColor = oneYarn.YarnColor.RGB;
+                row.Cells["ColColor"].Style.SelectionBackColor = oneYarn.YarnColor.RGB;
+                row.Cells["ColContraction"].Value = oneYarnInfo.Contraction;
+                row.Cells["ColReflection"].Value = oneYarnInfo.Reflection;
+                row.Cells["ColTransparency"].Value = oneYarnInfo.Transparency;
                 // Material and Kind show the enum value itself. They are read-only and are changed
                 // by clicking, which steps to the next value.
-                iter.Cells["ColMaterial"].Value = oneYarn.Material;
-                iter.Cells["ColKind"].Value = oneYarn.YarnType;
-                iter.Cells["ColCost"].Value = oneYarnInfo.Cost;
-                iter.Cells["ColUpdateTime"].Value = oneYarn.CommitDate;
+                row.Cells["ColMaterial"].Value = oneYarn.Material;
+                row.Cells["ColKind"].Value = oneYarn.YarnType;
+                row.Cells["ColCost"].Value = oneYarnInfo.Cost;
+                row.Cells["ColUpdateTime"].Value = oneYarn.CommitDate;
             }
 
             if (resize)
@@ -353,9 +353,9 @@ namespace TexTricot.Forms
 
 
         // Helper function
-        _Enum RotateEnum<_Enum>(_Enum val)
+        TEnum RotateEnum<TEnum>(TEnum val)
         {
-            Array enums = Enum.GetValues(typeof(_Enum));
+            Array enums = Enum.GetValues(typeof(TEnum));
             int kindCount = enums.Length;
             int index = Array.IndexOf(enums, val);
             // Steps to the next value in declaration order and wraps from the last back to the
@@ -363,7 +363,7 @@ namespace TexTricot.Forms
             // value, IndexOf returns -1 and the result is the first value.
             index = (index + 1) % kindCount;      // calculate next type
 
-            return (_Enum)enums.GetValue(index);
+            return (TEnum)enums.GetValue(index);
         }
     }
 }
