@@ -297,14 +297,13 @@ public class UIManager : MonoBehaviour
         screenCap.Apply();
         byte[] bytes = screenCap.EncodeToPNG();
         Destroy(screenCap);
-        var sDirPath = path;
-        DirectoryInfo di = new DirectoryInfo(sDirPath);
+        DirectoryInfo di = new DirectoryInfo(path);
         if (di.Exists == false)
         {
             di.Create();
         } 
         // The path and file name are joined directly, so one of them must carry the separator.
-        File.WriteAllBytes(sDirPath + fileName, bytes);
+        File.WriteAllBytes(path + fileName, bytes);
         uiObject.SetActive(true);
     }
 
