@@ -46,7 +46,6 @@ public class DRMath : MonoBehaviour
         filament_ = 2 + (3 * filament_);
         // Worked example: denier 150 and one filament give 2*sqrt(150*2/(1.38*3.14*900000)), about
         // 0.0176.
-        float den_ = 2 * Mathf.Sqrt(denier * filament_ / (den * 3.14f * 9000 * 100));
-        return den_;
+        return 2 * Mathf.Sqrt(denier * filament_ / (den * 3.14f * 9000 * 100));
     }
 }
