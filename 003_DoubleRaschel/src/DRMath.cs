@@ -38,14 +38,14 @@ public class DRMath : MonoBehaviour
     /// </summary>
     public static float DenierToDiameter(float denier, int filament)
     {
-        float den = 1.38f;
-        float filament_ = Mathf.Log(filament); //자연 로그
-        if (filament_ < 0) {
-            filament_ = 0;
+        float density = 1.38f;
+        float filamentFactor = Mathf.Log(filament); //자연 로그
+        if (filamentFactor < 0) {
+            filamentFactor = 0;
         }
-        filament_ = 2 + (3 * filament_);
+        filamentFactor = 2 + (3 * filamentFactor);
         // Worked example: denier 150 and one filament give 2*sqrt(150*2/(1.38*3.14*900000)), about
         // 0.0176.
-        return 2 * Mathf.Sqrt(denier * filament_ / (den * 3.14f * 9000 * 100));
+        return 2 * Mathf.Sqrt(denier * filamentFactor / (density * 3.14f * 9000 * 100));
     }
 }
