@@ -27,7 +27,7 @@ namespace DoubleRaschel
             yarn = project.yarns.yarnList[yarnIndex];
 
             //가이드바 부분에서 같은 걸 넣어줘야 하니 여기에도 유이
-            keyY = (int)(chainlink.courseList[clampIndex].y + upShift);
+            keyY = chainlink.courseList[clampIndex].y + upShift;
             layer = _layer;
 
             // clampIndex must already lie inside the course list. Only the next course is wrapped,

@@ -65,7 +65,7 @@ namespace DoubleRaschel
                             {
                                 // Integer division snaps each course to the start of its repeat.
                                 // For example, with a height of 4, l=9 gives an upShift of 8.
-                                int upShift = (int)((l / chainlinkHeight)) * chainlinkHeight;
+                                int upShift = (l / chainlinkHeight) * chainlinkHeight;
 
                                 int zShift = 10;
 
