@@ -241,12 +241,10 @@ public class Simulation : MonoBehaviour
                             int levelLayer = layer * 10; //Middle Level (0), Upper Level (10)
                             Octopus curPileOcto = pileOctopusSet.GetOctopus(x, y, levelLayer);
                             if (curPileOcto == null) continue;
-                            Octopus belowPileOcto = pileOctopusSet.GetOctopus(x, y + 1, levelLayer);
 
                             if (layer == 0) //Front to Pile
                             {
                                 Octopus curFrontOcto = frontOctopusSet.GetOctopus(x, y);
-                                Octopus belowFrontOcto = frontOctopusSet.GetOctopus(x, y + 1);
 
                                 // A pile octopus is hidden entirely when the front octopus it
                                 // joins is missing or has its head hidden, so the front pass must
@@ -286,7 +284,6 @@ public class Simulation : MonoBehaviour
                         Octopus curBackOcto = backOctopusSet.GetOctopus(x, y, 10); // Current Back Octopus
                         if (curBackOcto == null) continue;
                         Octopus belowBackOcto = backOctopusSet.GetOctopus(x, y + 1, 10); // Below Back Octopus
-                        Octopus belowPileOcto = pileOctopusSet.GetOctopus(x, y + 1, 10); // Below Pile Octopus
 
                         if (belowBackOcto == null || curBackOcto.head.type == HEAD_TYPE.NO_HEAD)
                         {
@@ -317,7 +314,6 @@ public class Simulation : MonoBehaviour
         // Returns when the previous entry is null, so CreateMesh is never called on a missing
         // octopus.
         if (GetOctopusSet(barFace).octopusList[index - 1] == null) return;
-        Octopus curOcto = GetOctopusSet(barFace).octopusList[index];
         Octopus topOcto = GetOctopusSet(barFace).octopusList[index - 1];
 
         if (barFace != BarFace.FacePile)
