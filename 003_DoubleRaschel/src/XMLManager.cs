@@ -97,8 +97,7 @@ public class XMLManager
             XmlNodeList threads = threadNodes.SelectNodes("inout");
             for(int threadIndex = 0; threadIndex < threads.Count; threadIndex ++)
             {
-                Threading threading;
-                threading = new Threading();
+                Threading threading = new Threading();
                 threading.type = bool.Parse(threads[threadIndex].Attributes[0].InnerText);
                 threading.count = int.Parse(threads[threadIndex].Attributes[1].InnerText);
                 threading.yarnIndex = int.Parse(threads[threadIndex].Attributes[2].InnerText);
@@ -149,8 +148,7 @@ public class XMLManager
             XmlNodeList courses = chainlinks[i].SelectSingleNode("courses").SelectNodes("course");
             for(int courseIndex = 0; courseIndex < courses.Count; courseIndex ++)
             {
-                Course course;
-                course = new Course();
+                Course course = new Course();
                 course.isLoop = bool.Parse(courses[courseIndex].Attributes[0].InnerText);
                 course.isSharding = bool.Parse(courses[courseIndex].Attributes[1].InnerText);
                 course.isForce = bool.Parse(courses[courseIndex].Attributes[2].InnerText);
