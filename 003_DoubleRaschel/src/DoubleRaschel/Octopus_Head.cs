@@ -105,11 +105,8 @@ namespace DoubleRaschel
                 Vector3 point3 = (-t + normaly * -_width + t2);
 
                 int startPoint = v3s.Count;
-                var points = new[] { l_pos0 + point0, l_pos0 + point2, l_pos0 + point3, l_pos0 + point1 };
-
-                v3s.AddRange(points);
-                var np = new[] { new Vector2(0, 0), new Vector2(0, 1), new Vector2(1, 1), new Vector2(1, 1) };
-                uvs.AddRange(np);
+                v3s.AddRange(new[] { l_pos0 + point0, l_pos0 + point2, l_pos0 + point3, l_pos0 + point1 });
+                uvs.AddRange(new[] { new Vector2(0, 0), new Vector2(0, 1), new Vector2(1, 1), new Vector2(1, 1) });
 
                 int[] nArr = new[]
                 {

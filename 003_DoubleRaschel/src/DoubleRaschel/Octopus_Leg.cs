@@ -103,11 +103,8 @@ namespace DoubleRaschel
                 Vector3 point3 = (-t + normaly * -_width + t2 * 5);
 
                 int startPoint = v3s.Count;
-                var points = new[] { start_pos + point0, start_pos + point2, start_pos + point3, start_pos + point1 };
-
-                v3s.AddRange(points);
-                var np = new[] { new Vector2(0, 0), new Vector2(0, 1), new Vector2(1, 1), new Vector2(1, 1) };
-                uvs.AddRange(np);
+                v3s.AddRange(new[] { start_pos + point0, start_pos + point2, start_pos + point3, start_pos + point1 });
+                uvs.AddRange(new[] { new Vector2(0, 0), new Vector2(0, 1), new Vector2(1, 1), new Vector2(1, 1) });
 
                 int[] nArr = new[]
                 {
