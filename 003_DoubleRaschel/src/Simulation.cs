@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using DoubleRaschel;
 using System;
-using UnityEngine.UI;
 
 /// <summary>
 /// Builds the fabric simulation for the loaded project: sizes the repeat grid, creates the front,

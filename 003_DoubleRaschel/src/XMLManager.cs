@@ -1,8 +1,6 @@
-using System;
 using System.Collections.Generic;
 using System.Xml;
 using UnityEngine;
-using UnityEngine.UI;
 using DoubleRaschel;
 using System.IO;
 using System.Globalization;

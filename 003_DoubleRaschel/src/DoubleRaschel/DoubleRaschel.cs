@@ -1,5 +1,3 @@
-using UnityEngine;
-
 namespace DoubleRaschel {
     /// <summary>
     /// Which face of the fabric a bar works on.

@@ -1,6 +1,3 @@
-using System;
-using UnityEngine;
-
 namespace DoubleRaschel
 {
     public class Project

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 namespace DoubleRaschel
 {
     public class SimulationInfo
