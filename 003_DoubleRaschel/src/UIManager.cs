@@ -48,8 +48,8 @@ public class UIManager : MonoBehaviour
     private Simulation sim;
 
     private Vector3 originTouchPos;
-    private Vector3 originObjPos;
-    private Quaternion originObjRot;
+    private Vector3 originCamPos;
+    private Quaternion originCamRot;
     bool bDrag = false;
     bool bTouch = false;
 
@@ -185,13 +185,13 @@ public class UIManager : MonoBehaviour
         if (Input.GetMouseButtonDown(2))
         {
             originTouchPos = Input.mousePosition;
-            originObjPos = mainCam.transform.position;
+            originCamPos = mainCam.transform.position;
             bDrag = true;
         }
         else if (Input.GetMouseButtonDown(1) && !is2D)
         {
             originTouchPos = Input.mousePosition;
-            originObjRot = mainCam.transform.rotation;
+            originCamRot = mainCam.transform.rotation;
             bTouch = true;
         }
 
@@ -212,9 +212,9 @@ public class UIManager : MonoBehaviour
             // 0.1 degree per pixel, so 100 px of horizontal drag gives 10 degrees of yaw.
             mainCam.transform.rotation = Quaternion.Euler(
                 new Vector3(
-                    originObjRot.eulerAngles.x - newPos.y * 0.1f,
-                    originObjRot.eulerAngles.y + newPos.x * 0.1f,
-                    originObjRot.eulerAngles.z - newPos.z * 0.1f));
+                    originCamRot.eulerAngles.x - newPos.y * 0.1f,
+                    originCamRot.eulerAngles.y + newPos.x * 0.1f,
+                    originCamRot.eulerAngles.z - newPos.z * 0.1f));
         }
 
         if (bDrag)
