@@ -207,14 +207,14 @@ public class UIManager : MonoBehaviour
 
         if (bTouch)
         {
-            Vector3 newPos = (Input.mousePosition - originTouchPos);
+            Vector3 dragOffset = (Input.mousePosition - originTouchPos);
             // Rotation is measured from the angles at press time, so it does not accumulate drift.
             // 0.1 degree per pixel, so 100 px of horizontal drag gives 10 degrees of yaw.
             mainCam.transform.rotation = Quaternion.Euler(
                 new Vector3(
-                    originCamRot.eulerAngles.x - newPos.y * 0.1f,
-                    originCamRot.eulerAngles.y + newPos.x * 0.1f,
-                    originCamRot.eulerAngles.z - newPos.z * 0.1f));
+                    originCamRot.eulerAngles.x - dragOffset.y * 0.1f,
+                    originCamRot.eulerAngles.y + dragOffset.x * 0.1f,
+                    originCamRot.eulerAngles.z - dragOffset.z * 0.1f));
         }
 
         if (bDrag)
@@ -222,9 +222,9 @@ public class UIManager : MonoBehaviour
             // The delta is normalized, so panning moves one world unit per frame whatever the
             // mouse speed. Resetting originTouchPos makes each frame's delta relative to the last
             // frame.
-            Vector3 newPos = (Input.mousePosition - originTouchPos).normalized;
-            mainCam.transform.position += mainCam.transform.right * -newPos.x;
-            mainCam.transform.position += mainCam.transform.up * -newPos.y;
+            Vector3 dragDirection = (Input.mousePosition - originTouchPos).normalized;
+            mainCam.transform.position += mainCam.transform.right * -dragDirection.x;
+            mainCam.transform.position += mainCam.transform.up * -dragDirection.y;
             originTouchPos = Input.mousePosition;
         }
     }
