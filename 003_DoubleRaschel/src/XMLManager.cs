@@ -83,16 +83,16 @@ public class XMLManager
         for(int i = 0; i < barNodes.Count; i ++)
         {
             Bar bar = new Bar();
-            XmlNode threadNodes = barNodes[i].SelectSingleNode("threading");
+            XmlNode threadingNode = barNodes[i].SelectSingleNode("threading");
 
             // Every bar is set as tricot, whatever the project type is.
             bar.type = BarType.BarTricot; //Bar Type
-            bar.xStart = int.Parse(threadNodes.Attributes[0].InnerText); // xStart
-            bar.chainlink = int.Parse(threadNodes.Attributes[1].InnerText); // chainlink
-            bar.count = int.Parse(threadNodes.Attributes[3].InnerText); // count
+            bar.xStart = int.Parse(threadingNode.Attributes[0].InnerText); // xStart
+            bar.chainlink = int.Parse(threadingNode.Attributes[1].InnerText); // chainlink
+            bar.count = int.Parse(threadingNode.Attributes[3].InnerText); // count
 
             //inou node
-            XmlNodeList threads = threadNodes.SelectNodes("inout");
+            XmlNodeList threads = threadingNode.SelectNodes("inout");
             for(int threadIndex = 0; threadIndex < threads.Count; threadIndex ++)
             {
                 Threading threading = new Threading();
